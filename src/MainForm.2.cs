@@ -13,13 +13,6 @@ namespace SOLRELIA
 {
     public partial class MainForm : Form
     {
-        private Logic math_Logic;
-        private ExcelCreator excelCreator;
-        private Update update;
-        private CalculationExcel calculation;
-        private WordCreatorTZ wordCreator;
-        private Zakazchik zakazchik;
-
         private bool Hidden_Char = true;
         private bool Hidden_Sbor = true;
         private bool Hidden_Obmer = true;
@@ -32,10 +25,6 @@ namespace SOLRELIA
         private bool LogicChanged = false;
         private bool SettingsLoaded = false;
 
-        public double YSN_koef;
-        public double NDS_koef;
-
-        public string filePath;
         private string tempPath = "";
 
         public Excel.Application excelapp = null;
@@ -183,8 +172,6 @@ namespace SOLRELIA
         /// </summary>
         public string dogovorNumber = "", dogovorDate = "", dogovorFio = "", dogovorCount = "01", dogovorCountElect = "00";
         public string prilozhenieNumber = "", nazvanieRabot = "", celRabot = "";
-
-        public string zakazName;
 
         public MainForm()
         {
