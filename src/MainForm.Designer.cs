@@ -716,6 +716,7 @@
             // 
             // button_MenuSmeta
             // 
+            this.button_MenuSmeta.BackColor = System.Drawing.SystemColors.Control;
             this.button_MenuSmeta.Location = new System.Drawing.Point(44, 8);
             this.button_MenuSmeta.Name = "button_MenuSmeta";
             this.button_MenuSmeta.Size = new System.Drawing.Size(80, 30);
@@ -725,6 +726,7 @@
             // 
             // button_MenuKomerch
             // 
+            this.button_MenuKomerch.BackColor = System.Drawing.SystemColors.Control;
             this.button_MenuKomerch.Location = new System.Drawing.Point(130, 8);
             this.button_MenuKomerch.Name = "button_MenuKomerch";
             this.button_MenuKomerch.Size = new System.Drawing.Size(80, 30);
@@ -734,6 +736,7 @@
             // 
             // button_MenuDogovor
             // 
+            this.button_MenuDogovor.BackColor = System.Drawing.SystemColors.Control;
             this.button_MenuDogovor.Location = new System.Drawing.Point(216, 8);
             this.button_MenuDogovor.Name = "button_MenuDogovor";
             this.button_MenuDogovor.Size = new System.Drawing.Size(90, 30);
@@ -744,6 +747,7 @@
             // 
             // button_SaveScreen
             // 
+            this.button_SaveScreen.BackColor = System.Drawing.SystemColors.Control;
             this.button_SaveScreen.Location = new System.Drawing.Point(312, 8);
             this.button_SaveScreen.Name = "button_SaveScreen";
             this.button_SaveScreen.Size = new System.Drawing.Size(90, 30);
@@ -754,6 +758,7 @@
             // 
             // button_LoadScreen
             // 
+            this.button_LoadScreen.BackColor = System.Drawing.SystemColors.Control;
             this.button_LoadScreen.Location = new System.Drawing.Point(408, 8);
             this.button_LoadScreen.Name = "button_LoadScreen";
             this.button_LoadScreen.Size = new System.Drawing.Size(90, 30);
@@ -764,6 +769,7 @@
             // 
             // button_clearAll
             // 
+            this.button_clearAll.BackColor = System.Drawing.SystemColors.Control;
             this.button_clearAll.Location = new System.Drawing.Point(504, 8);
             this.button_clearAll.Name = "button_clearAll";
             this.button_clearAll.Size = new System.Drawing.Size(100, 30);
@@ -774,6 +780,7 @@
             // 
             // button3
             // 
+            this.button3.BackColor = System.Drawing.SystemColors.Control;
             this.button3.Enabled = false;
             this.button3.Location = new System.Drawing.Point(610, 8);
             this.button3.Name = "button3";
@@ -785,6 +792,7 @@
             // 
             // button_TexZadanie
             // 
+            this.button_TexZadanie.BackColor = System.Drawing.SystemColors.Control;
             this.button_TexZadanie.Location = new System.Drawing.Point(726, 8);
             this.button_TexZadanie.Name = "button_TexZadanie";
             this.button_TexZadanie.Size = new System.Drawing.Size(100, 30);
