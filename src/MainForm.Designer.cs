@@ -108,6 +108,7 @@
             this.radioButton4 = new System.Windows.Forms.RadioButton();
             this.radioButton5 = new System.Windows.Forms.RadioButton();
             this.checkBox41 = new System.Windows.Forms.CheckBox();
+            this.label60 = new System.Windows.Forms.Label();
             this.panel7 = new System.Windows.Forms.Panel();
             this.checkBox30 = new System.Windows.Forms.CheckBox();
             this.numericUpDown2 = new System.Windows.Forms.NumericUpDown();
@@ -150,6 +151,7 @@
             this.checkBox39 = new System.Windows.Forms.CheckBox();
             this.checkBox40 = new System.Windows.Forms.CheckBox();
             this.checkBox32 = new System.Windows.Forms.CheckBox();
+            this.label63 = new System.Windows.Forms.Label();
             this.panel8 = new System.Windows.Forms.Panel();
             this.checkBox34 = new System.Windows.Forms.CheckBox();
             this.numericUpDown19 = new System.Windows.Forms.NumericUpDown();
@@ -209,6 +211,7 @@
             this.label52 = new System.Windows.Forms.Label();
             this.comboBox7 = new System.Windows.Forms.ComboBox();
             this.checkBox50 = new System.Windows.Forms.CheckBox();
+            this.label69 = new System.Windows.Forms.Label();
             this.panel10 = new System.Windows.Forms.Panel();
             this.checkBox58 = new System.Windows.Forms.CheckBox();
             this.numericUpDown28 = new System.Windows.Forms.NumericUpDown();
@@ -324,12 +327,12 @@
             this.checkBox87 = new System.Windows.Forms.CheckBox();
             this.label_CalcuSumm = new System.Windows.Forms.Label();
             this.panel_SlideCalc = new System.Windows.Forms.Panel();
-            this.label69 = new System.Windows.Forms.Label();
             this.label70 = new System.Windows.Forms.Label();
             this.label71 = new System.Windows.Forms.Label();
             this.label72 = new System.Windows.Forms.Label();
             this.label73 = new System.Windows.Forms.Label();
             this.label46 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
             this.panel37 = new System.Windows.Forms.Panel();
             this.checkBox_Calc1 = new System.Windows.Forms.CheckBox();
             this.checkBox_Calc2 = new System.Windows.Forms.CheckBox();
@@ -378,9 +381,9 @@
             this.numeric_TarifCalc5 = new System.Windows.Forms.NumericUpDown();
             this.numeric_TarifCalc6 = new System.Windows.Forms.NumericUpDown();
             this.numeric_TarifCalc7 = new System.Windows.Forms.NumericUpDown();
-            this.label17 = new System.Windows.Forms.Label();
-            this.textBox_SredTarifCalc = new System.Windows.Forms.TextBox();
             this.label68 = new System.Windows.Forms.Label();
+            this.textBox_SredTarifCalc = new System.Windows.Forms.TextBox();
+            this.label110 = new System.Windows.Forms.Label();
             this.textBox_KoefCalc = new System.Windows.Forms.TextBox();
             this.label94 = new System.Windows.Forms.Label();
             this.label93 = new System.Windows.Forms.Label();
@@ -391,6 +394,7 @@
             this.checkBox92 = new System.Windows.Forms.CheckBox();
             this.label_RedaktSumm = new System.Windows.Forms.Label();
             this.panel_isputSlide = new System.Windows.Forms.Panel();
+            this.label16 = new System.Windows.Forms.Label();
             this.checkBox_red1 = new System.Windows.Forms.CheckBox();
             this.numericUpDown_red1 = new System.Windows.Forms.NumericUpDown();
             this.checkBox_red2 = new System.Windows.Forms.CheckBox();
@@ -406,7 +410,7 @@
             this.label_TexSumm = new System.Windows.Forms.Label();
             this.panel_SlideTeH = new System.Windows.Forms.Panel();
             this.panel18 = new System.Windows.Forms.Panel();
-            this.label110 = new System.Windows.Forms.Label();
+            this.label109 = new System.Windows.Forms.Label();
             this.radioButton18 = new System.Windows.Forms.RadioButton();
             this.radioButton20 = new System.Windows.Forms.RadioButton();
             this.radioButton19 = new System.Windows.Forms.RadioButton();
@@ -416,60 +420,62 @@
             this.checkBox18 = new System.Windows.Forms.CheckBox();
             this.checkBox16 = new System.Windows.Forms.CheckBox();
             this.checkBox_73k = new System.Windows.Forms.CheckBox();
+            this.label82 = new System.Windows.Forms.Label();
             this.panel14 = new System.Windows.Forms.Panel();
             this.checkBox66 = new System.Windows.Forms.CheckBox();
             this.numericUpDown29 = new System.Windows.Forms.NumericUpDown();
-            this.label109 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
             this.num_Teh1 = new System.Windows.Forms.NumericUpDown();
             this.checkBox65 = new System.Windows.Forms.CheckBox();
             this.numericUpDown34 = new System.Windows.Forms.NumericUpDown();
-            this.label111 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
             this.num_Teh2 = new System.Windows.Forms.NumericUpDown();
             this.checkBox68 = new System.Windows.Forms.CheckBox();
             this.numericUpDown35 = new System.Windows.Forms.NumericUpDown();
-            this.label114 = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
             this.num_Teh3 = new System.Windows.Forms.NumericUpDown();
             this.checkBox64 = new System.Windows.Forms.CheckBox();
             this.numericUpDown30 = new System.Windows.Forms.NumericUpDown();
-            this.label115 = new System.Windows.Forms.Label();
+            this.label116 = new System.Windows.Forms.Label();
             this.num_Teh4 = new System.Windows.Forms.NumericUpDown();
             this.checkBox67 = new System.Windows.Forms.CheckBox();
             this.numericUpDown36 = new System.Windows.Forms.NumericUpDown();
-            this.label116 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
             this.num_Teh5 = new System.Windows.Forms.NumericUpDown();
             this.checkBox70 = new System.Windows.Forms.CheckBox();
             this.numericUpDown33 = new System.Windows.Forms.NumericUpDown();
-            this.label75 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
             this.num_Teh6 = new System.Windows.Forms.NumericUpDown();
             this.checkBox71 = new System.Windows.Forms.CheckBox();
             this.numericUpDown32 = new System.Windows.Forms.NumericUpDown();
-            this.label77 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
             this.num_Teh7 = new System.Windows.Forms.NumericUpDown();
             this.checkBox69 = new System.Windows.Forms.CheckBox();
             this.numericUpDown37 = new System.Windows.Forms.NumericUpDown();
-            this.label76 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
             this.num_Teh8 = new System.Windows.Forms.NumericUpDown();
             this.checkBox72 = new System.Windows.Forms.CheckBox();
             this.numericUpDown31 = new System.Windows.Forms.NumericUpDown();
-            this.label79 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
             this.num_Teh9 = new System.Windows.Forms.NumericUpDown();
             this.panel_Last = new System.Windows.Forms.Panel();
-            this.label78 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
             this.panel_LastSlide = new System.Windows.Forms.Panel();
             this.panel_Slider = new System.Windows.Forms.Panel();
             this.checkBox_YSN = new System.Windows.Forms.CheckBox();
             this.checkBox_NDS = new System.Windows.Forms.CheckBox();
-            this.label81 = new System.Windows.Forms.Label();
-            this.numericUpDown_PonKoef = new System.Windows.Forms.NumericUpDown();
-            this.panel32 = new System.Windows.Forms.Panel();
             this.label80 = new System.Windows.Forms.Label();
-            this.comboBox12 = new System.Windows.Forms.ComboBox();
+            this.numericUpDown_PonKoef = new System.Windows.Forms.NumericUpDown();
+            this.label118 = new System.Windows.Forms.Label();
+            this.panel32 = new System.Windows.Forms.Panel();
             this.label19 = new System.Windows.Forms.Label();
-            this.comboBox11 = new System.Windows.Forms.ComboBox();
+            this.comboBox12 = new System.Windows.Forms.ComboBox();
             this.label84 = new System.Windows.Forms.Label();
+            this.comboBox11 = new System.Windows.Forms.ComboBox();
+            this.label85 = new System.Windows.Forms.Label();
             this.comboBox10 = new System.Windows.Forms.ComboBox();
             this.panel33 = new System.Windows.Forms.Panel();
-            this.label85 = new System.Windows.Forms.Label();
+            this.label83 = new System.Windows.Forms.Label();
             this.comboBox14 = new System.Windows.Forms.ComboBox();
             this.radioButton13 = new System.Windows.Forms.RadioButton();
             this.radioButton14 = new System.Windows.Forms.RadioButton();
@@ -478,12 +484,6 @@
             this.panel25 = new System.Windows.Forms.Panel();
             this.panel12 = new System.Windows.Forms.Panel();
             this.panel13 = new System.Windows.Forms.Panel();
-            this.label82 = new System.Windows.Forms.Label();
-            this.label83 = new System.Windows.Forms.Label();
-            this.label63 = new System.Windows.Forms.Label();
-            this.label60 = new System.Windows.Forms.Label();
-            this.label118 = new System.Windows.Forms.Label();
-            this.label16 = new System.Windows.Forms.Label();
             this.openFileDialog_ini = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog_ini = new System.Windows.Forms.SaveFileDialog();
             this.panel_top.SuspendLayout();
@@ -882,7 +882,7 @@
             this.panel_BackGround.Controls.Add(this.panel_Char);
             this.panel_BackGround.Location = new System.Drawing.Point(0, 0);
             this.panel_BackGround.Name = "panel_BackGround";
-            this.panel_BackGround.Size = new System.Drawing.Size(1150, 4122);
+            this.panel_BackGround.Size = new System.Drawing.Size(1150, 4254);
             this.panel_BackGround.TabIndex = 0;
             // 
             // panel_Char
@@ -1648,12 +1648,13 @@
             // panel_SborSlide
             // 
             this.panel_SborSlide.Controls.Add(this.panel7);
+            this.panel_SborSlide.Controls.Add(this.label60);
             this.panel_SborSlide.Controls.Add(this.checkBox41);
             this.panel_SborSlide.Controls.Add(this.panel6);
             this.panel_SborSlide.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_SborSlide.Enabled = false;
             this.panel_SborSlide.Name = "panel_SborSlide";
-            this.panel_SborSlide.Size = new System.Drawing.Size(1150, 336);
+            this.panel_SborSlide.Size = new System.Drawing.Size(1150, 358);
             this.panel_SborSlide.TabIndex = 3;
             // 
             // panel6
@@ -1704,6 +1705,14 @@
             this.checkBox41.UseVisualStyleBackColor = true;
             this.checkBox41.CheckedChanged += new System.EventHandler(this.checkBox41_CheckedChanged);
             // 
+            // label60
+            // 
+            this.label60.Location = new System.Drawing.Point(10, 81);
+            this.label60.Name = "label60";
+            this.label60.Size = new System.Drawing.Size(600, 20);
+            this.label60.TabIndex = 2;
+            this.label60.Text = "Элементы конструкций: удорожание, %";
+            // 
             // panel7
             // 
             this.panel7.Controls.Add(this.label26);
@@ -1733,10 +1742,10 @@
             this.panel7.Controls.Add(this.label36);
             this.panel7.Controls.Add(this.numericUpDown2);
             this.panel7.Controls.Add(this.checkBox30);
-            this.panel7.Location = new System.Drawing.Point(10, 78);
+            this.panel7.Location = new System.Drawing.Point(10, 100);
             this.panel7.Name = "panel7";
             this.panel7.Size = new System.Drawing.Size(700, 248);
-            this.panel7.TabIndex = 2;
+            this.panel7.TabIndex = 3;
             // 
             // checkBox30
             // 
@@ -2064,6 +2073,7 @@
             // panel_SlideObmer
             // 
             this.panel_SlideObmer.Controls.Add(this.panel8);
+            this.panel_SlideObmer.Controls.Add(this.label63);
             this.panel_SlideObmer.Controls.Add(this.checkBox32);
             this.panel_SlideObmer.Controls.Add(this.checkBox40);
             this.panel_SlideObmer.Controls.Add(this.checkBox39);
@@ -2071,7 +2081,7 @@
             this.panel_SlideObmer.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_SlideObmer.Enabled = false;
             this.panel_SlideObmer.Name = "panel_SlideObmer";
-            this.panel_SlideObmer.Size = new System.Drawing.Size(1150, 362);
+            this.panel_SlideObmer.Size = new System.Drawing.Size(1150, 384);
             this.panel_SlideObmer.TabIndex = 5;
             // 
             // panel1
@@ -2151,6 +2161,14 @@
             this.checkBox32.UseVisualStyleBackColor = true;
             this.checkBox32.CheckedChanged += new System.EventHandler(this.checkBox32_CheckedChanged);
             // 
+            // label63
+            // 
+            this.label63.Location = new System.Drawing.Point(10, 107);
+            this.label63.Name = "label63";
+            this.label63.Size = new System.Drawing.Size(600, 20);
+            this.label63.TabIndex = 4;
+            this.label63.Text = "Элементы конструкций: удорожание, % и категория сложности";
+            // 
             // panel8
             // 
             this.panel8.Controls.Add(this.num_Obmer5);
@@ -2189,10 +2207,10 @@
             this.panel8.Controls.Add(this.label38);
             this.panel8.Controls.Add(this.numericUpDown19);
             this.panel8.Controls.Add(this.checkBox34);
-            this.panel8.Location = new System.Drawing.Point(10, 104);
+            this.panel8.Location = new System.Drawing.Point(10, 126);
             this.panel8.Name = "panel8";
             this.panel8.Size = new System.Drawing.Size(700, 248);
-            this.panel8.TabIndex = 4;
+            this.panel8.TabIndex = 5;
             // 
             // checkBox34
             // 
@@ -2619,13 +2637,14 @@
             // panel_SlideObsledovat
             // 
             this.panel_SlideObsledovat.Controls.Add(this.panel10);
+            this.panel_SlideObsledovat.Controls.Add(this.label69);
             this.panel_SlideObsledovat.Controls.Add(this.checkBox50);
             this.panel_SlideObsledovat.Controls.Add(this.panel11);
             this.panel_SlideObsledovat.Controls.Add(this.panel9);
             this.panel_SlideObsledovat.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_SlideObsledovat.Enabled = false;
             this.panel_SlideObsledovat.Name = "panel_SlideObsledovat";
-            this.panel_SlideObsledovat.Size = new System.Drawing.Size(1150, 458);
+            this.panel_SlideObsledovat.Size = new System.Drawing.Size(1150, 480);
             this.panel_SlideObsledovat.TabIndex = 7;
             // 
             // panel9
@@ -2804,6 +2823,14 @@
             this.checkBox50.UseVisualStyleBackColor = true;
             this.checkBox50.CheckedChanged += new System.EventHandler(this.checkBox50_CheckedChanged);
             // 
+            // label69
+            // 
+            this.label69.Location = new System.Drawing.Point(10, 203);
+            this.label69.Name = "label69";
+            this.label69.Size = new System.Drawing.Size(600, 20);
+            this.label69.TabIndex = 3;
+            this.label69.Text = "Элементы конструкций: удорожание, % и категория сложности";
+            // 
             // panel10
             // 
             this.panel10.Controls.Add(this.num_Obsled9);
@@ -2842,10 +2869,10 @@
             this.panel10.Controls.Add(this.label53);
             this.panel10.Controls.Add(this.numericUpDown28);
             this.panel10.Controls.Add(this.checkBox58);
-            this.panel10.Location = new System.Drawing.Point(10, 200);
+            this.panel10.Location = new System.Drawing.Point(10, 222);
             this.panel10.Name = "panel10";
             this.panel10.Size = new System.Drawing.Size(700, 248);
-            this.panel10.TabIndex = 3;
+            this.panel10.TabIndex = 4;
             // 
             // checkBox58
             // 
@@ -4056,74 +4083,74 @@
             this.panel_SlideCalc.Controls.Add(this.label93);
             this.panel_SlideCalc.Controls.Add(this.label94);
             this.panel_SlideCalc.Controls.Add(this.textBox_KoefCalc);
-            this.panel_SlideCalc.Controls.Add(this.label68);
+            this.panel_SlideCalc.Controls.Add(this.label110);
             this.panel_SlideCalc.Controls.Add(this.textBox_SredTarifCalc);
-            this.panel_SlideCalc.Controls.Add(this.label17);
+            this.panel_SlideCalc.Controls.Add(this.label68);
             this.panel_SlideCalc.Controls.Add(this.panel35);
             this.panel_SlideCalc.Controls.Add(this.panel36);
             this.panel_SlideCalc.Controls.Add(this.panel30);
             this.panel_SlideCalc.Controls.Add(this.panel31);
             this.panel_SlideCalc.Controls.Add(this.panel16);
             this.panel_SlideCalc.Controls.Add(this.panel37);
+            this.panel_SlideCalc.Controls.Add(this.label17);
             this.panel_SlideCalc.Controls.Add(this.label46);
             this.panel_SlideCalc.Controls.Add(this.label73);
             this.panel_SlideCalc.Controls.Add(this.label72);
             this.panel_SlideCalc.Controls.Add(this.label71);
             this.panel_SlideCalc.Controls.Add(this.label70);
-            this.panel_SlideCalc.Controls.Add(this.label69);
             this.panel_SlideCalc.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_SlideCalc.Enabled = false;
             this.panel_SlideCalc.Name = "panel_SlideCalc";
             this.panel_SlideCalc.Size = new System.Drawing.Size(1150, 306);
             this.panel_SlideCalc.TabIndex = 11;
             // 
-            // label69
-            // 
-            this.label69.Location = new System.Drawing.Point(10, 11);
-            this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(48, 20);
-            this.label69.TabIndex = 0;
-            this.label69.Text = "";
-            // 
             // label70
             // 
-            this.label70.Location = new System.Drawing.Point(64, 11);
+            this.label70.Location = new System.Drawing.Point(10, 11);
             this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(408, 20);
-            this.label70.TabIndex = 1;
-            this.label70.Text = "Вид работ";
+            this.label70.Size = new System.Drawing.Size(48, 20);
+            this.label70.TabIndex = 0;
+            this.label70.Text = "Вкл.";
             // 
             // label71
             // 
-            this.label71.Location = new System.Drawing.Point(478, 11);
+            this.label71.Location = new System.Drawing.Point(64, 11);
             this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(228, 20);
-            this.label71.TabIndex = 2;
-            this.label71.Text = "Должность";
+            this.label71.Size = new System.Drawing.Size(408, 20);
+            this.label71.TabIndex = 1;
+            this.label71.Text = "Вид работ";
             // 
             // label72
             // 
-            this.label72.Location = new System.Drawing.Point(712, 11);
+            this.label72.Location = new System.Drawing.Point(478, 11);
             this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(108, 20);
-            this.label72.TabIndex = 3;
-            this.label72.Text = "Трудозатраты";
+            this.label72.Size = new System.Drawing.Size(228, 20);
+            this.label72.TabIndex = 2;
+            this.label72.Text = "Должность";
             // 
             // label73
             // 
-            this.label73.Location = new System.Drawing.Point(826, 11);
+            this.label73.Location = new System.Drawing.Point(712, 11);
             this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(88, 20);
-            this.label73.TabIndex = 4;
-            this.label73.Text = "Доля";
+            this.label73.Size = new System.Drawing.Size(108, 20);
+            this.label73.TabIndex = 3;
+            this.label73.Text = "Трудозатраты";
             // 
             // label46
             // 
-            this.label46.Location = new System.Drawing.Point(920, 11);
+            this.label46.Location = new System.Drawing.Point(826, 11);
             this.label46.Name = "label46";
             this.label46.Size = new System.Drawing.Size(88, 20);
-            this.label46.TabIndex = 5;
-            this.label46.Text = "Разряд";
+            this.label46.TabIndex = 4;
+            this.label46.Text = "Доля";
+            // 
+            // label17
+            // 
+            this.label17.Location = new System.Drawing.Point(920, 11);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(88, 20);
+            this.label17.TabIndex = 5;
+            this.label17.Text = "Разряд";
             // 
             // panel37
             // 
@@ -4636,13 +4663,13 @@
             this.numeric_TarifCalc7.Size = new System.Drawing.Size(80, 23);
             this.numeric_TarifCalc7.TabIndex = 6;
             // 
-            // label17
+            // label68
             // 
-            this.label17.Location = new System.Drawing.Point(10, 243);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(220, 20);
-            this.label17.TabIndex = 12;
-            this.label17.Text = "Средний разряд:";
+            this.label68.Location = new System.Drawing.Point(10, 243);
+            this.label68.Name = "label68";
+            this.label68.Size = new System.Drawing.Size(220, 20);
+            this.label68.TabIndex = 12;
+            this.label68.Text = "Средний разряд:";
             // 
             // textBox_SredTarifCalc
             // 
@@ -4652,13 +4679,13 @@
             this.textBox_SredTarifCalc.Size = new System.Drawing.Size(80, 23);
             this.textBox_SredTarifCalc.TabIndex = 13;
             // 
-            // label68
+            // label110
             // 
-            this.label68.Location = new System.Drawing.Point(322, 243);
-            this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(200, 20);
-            this.label68.TabIndex = 14;
-            this.label68.Text = "Тарифный коэффициент:";
+            this.label110.Location = new System.Drawing.Point(322, 243);
+            this.label110.Name = "label110";
+            this.label110.Size = new System.Drawing.Size(200, 20);
+            this.label110.TabIndex = 14;
+            this.label110.Text = "Тарифный коэффициент:";
             // 
             // textBox_KoefCalc
             // 
@@ -4760,18 +4787,27 @@
             this.panel_isputSlide.Controls.Add(this.checkBox_red2);
             this.panel_isputSlide.Controls.Add(this.numericUpDown_red1);
             this.panel_isputSlide.Controls.Add(this.checkBox_red1);
+            this.panel_isputSlide.Controls.Add(this.label16);
             this.panel_isputSlide.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_isputSlide.Enabled = false;
             this.panel_isputSlide.Name = "panel_isputSlide";
-            this.panel_isputSlide.Size = new System.Drawing.Size(1150, 118);
+            this.panel_isputSlide.Size = new System.Drawing.Size(1150, 140);
             this.panel_isputSlide.TabIndex = 13;
+            // 
+            // label16
+            // 
+            this.label16.Location = new System.Drawing.Point(10, 11);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(500, 20);
+            this.label16.TabIndex = 0;
+            this.label16.Text = "Вид работ и количество листов";
             // 
             // checkBox_red1
             // 
-            this.checkBox_red1.Location = new System.Drawing.Point(10, 8);
+            this.checkBox_red1.Location = new System.Drawing.Point(10, 30);
             this.checkBox_red1.Name = "checkBox_red1";
             this.checkBox_red1.Size = new System.Drawing.Size(400, 23);
-            this.checkBox_red1.TabIndex = 0;
+            this.checkBox_red1.TabIndex = 1;
             this.checkBox_red1.Text = "Корректировка чертежей, листов";
             this.checkBox_red1.UseVisualStyleBackColor = true;
             this.checkBox_red1.CheckedChanged += new System.EventHandler(this.checkBox_red1_CheckedChanged);
@@ -4779,18 +4815,18 @@
             // numericUpDown_red1
             // 
             this.numericUpDown_red1.Enabled = false;
-            this.numericUpDown_red1.Location = new System.Drawing.Point(416, 8);
+            this.numericUpDown_red1.Location = new System.Drawing.Point(416, 30);
             this.numericUpDown_red1.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             this.numericUpDown_red1.Name = "numericUpDown_red1";
             this.numericUpDown_red1.Size = new System.Drawing.Size(100, 23);
-            this.numericUpDown_red1.TabIndex = 1;
+            this.numericUpDown_red1.TabIndex = 2;
             // 
             // checkBox_red2
             // 
-            this.checkBox_red2.Location = new System.Drawing.Point(10, 34);
+            this.checkBox_red2.Location = new System.Drawing.Point(10, 56);
             this.checkBox_red2.Name = "checkBox_red2";
             this.checkBox_red2.Size = new System.Drawing.Size(400, 23);
-            this.checkBox_red2.TabIndex = 2;
+            this.checkBox_red2.TabIndex = 3;
             this.checkBox_red2.Text = "Дополнительные чертежи, листов";
             this.checkBox_red2.UseVisualStyleBackColor = true;
             this.checkBox_red2.CheckedChanged += new System.EventHandler(this.checkBox_red2_CheckedChanged);
@@ -4798,18 +4834,18 @@
             // numericUpDown_red2
             // 
             this.numericUpDown_red2.Enabled = false;
-            this.numericUpDown_red2.Location = new System.Drawing.Point(416, 34);
+            this.numericUpDown_red2.Location = new System.Drawing.Point(416, 56);
             this.numericUpDown_red2.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             this.numericUpDown_red2.Name = "numericUpDown_red2";
             this.numericUpDown_red2.Size = new System.Drawing.Size(100, 23);
-            this.numericUpDown_red2.TabIndex = 3;
+            this.numericUpDown_red2.TabIndex = 4;
             // 
             // checkBox_red3
             // 
-            this.checkBox_red3.Location = new System.Drawing.Point(10, 60);
+            this.checkBox_red3.Location = new System.Drawing.Point(10, 82);
             this.checkBox_red3.Name = "checkBox_red3";
             this.checkBox_red3.Size = new System.Drawing.Size(400, 23);
-            this.checkBox_red3.TabIndex = 4;
+            this.checkBox_red3.TabIndex = 5;
             this.checkBox_red3.Text = "Исполнительная документация, листов";
             this.checkBox_red3.UseVisualStyleBackColor = true;
             this.checkBox_red3.CheckedChanged += new System.EventHandler(this.checkBox_red3_CheckedChanged);
@@ -4817,18 +4853,18 @@
             // numericUpDown_red3
             // 
             this.numericUpDown_red3.Enabled = false;
-            this.numericUpDown_red3.Location = new System.Drawing.Point(416, 60);
+            this.numericUpDown_red3.Location = new System.Drawing.Point(416, 82);
             this.numericUpDown_red3.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             this.numericUpDown_red3.Name = "numericUpDown_red3";
             this.numericUpDown_red3.Size = new System.Drawing.Size(100, 23);
-            this.numericUpDown_red3.TabIndex = 5;
+            this.numericUpDown_red3.TabIndex = 6;
             // 
             // checkBox_red4
             // 
-            this.checkBox_red4.Location = new System.Drawing.Point(10, 86);
+            this.checkBox_red4.Location = new System.Drawing.Point(10, 108);
             this.checkBox_red4.Name = "checkBox_red4";
             this.checkBox_red4.Size = new System.Drawing.Size(400, 23);
-            this.checkBox_red4.TabIndex = 6;
+            this.checkBox_red4.TabIndex = 7;
             this.checkBox_red4.Text = "Чертежи инженерных сетей, листов";
             this.checkBox_red4.UseVisualStyleBackColor = true;
             this.checkBox_red4.CheckedChanged += new System.EventHandler(this.checkBox_red4_CheckedChanged);
@@ -4836,11 +4872,11 @@
             // numericUpDown_red4
             // 
             this.numericUpDown_red4.Enabled = false;
-            this.numericUpDown_red4.Location = new System.Drawing.Point(416, 86);
+            this.numericUpDown_red4.Location = new System.Drawing.Point(416, 108);
             this.numericUpDown_red4.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             this.numericUpDown_red4.Name = "numericUpDown_red4";
             this.numericUpDown_red4.Size = new System.Drawing.Size(100, 23);
-            this.numericUpDown_red4.TabIndex = 7;
+            this.numericUpDown_red4.TabIndex = 8;
             // 
             // panel_TeH
             // 
@@ -4898,13 +4934,14 @@
             // panel_SlideTeH
             // 
             this.panel_SlideTeH.Controls.Add(this.panel14);
+            this.panel_SlideTeH.Controls.Add(this.label82);
             this.panel_SlideTeH.Controls.Add(this.checkBox_73k);
             this.panel_SlideTeH.Controls.Add(this.panel20);
             this.panel_SlideTeH.Controls.Add(this.panel18);
             this.panel_SlideTeH.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_SlideTeH.Enabled = false;
             this.panel_SlideTeH.Name = "panel_SlideTeH";
-            this.panel_SlideTeH.Size = new System.Drawing.Size(1150, 432);
+            this.panel_SlideTeH.Size = new System.Drawing.Size(1150, 454);
             this.panel_SlideTeH.TabIndex = 15;
             // 
             // panel18
@@ -4913,19 +4950,19 @@
             this.panel18.Controls.Add(this.radioButton19);
             this.panel18.Controls.Add(this.radioButton20);
             this.panel18.Controls.Add(this.radioButton18);
-            this.panel18.Controls.Add(this.label110);
+            this.panel18.Controls.Add(this.label109);
             this.panel18.Location = new System.Drawing.Point(10, 8);
             this.panel18.Name = "panel18";
             this.panel18.Size = new System.Drawing.Size(1120, 40);
             this.panel18.TabIndex = 0;
             // 
-            // label110
+            // label109
             // 
-            this.label110.Location = new System.Drawing.Point(10, 11);
-            this.label110.Name = "label110";
-            this.label110.Size = new System.Drawing.Size(220, 20);
-            this.label110.TabIndex = 0;
-            this.label110.Text = "Категория сложности работ:";
+            this.label109.Location = new System.Drawing.Point(10, 11);
+            this.label109.Name = "label109";
+            this.label109.Size = new System.Drawing.Size(220, 20);
+            this.label109.TabIndex = 0;
+            this.label109.Text = "Категория сложности работ:";
             // 
             // radioButton18
             // 
@@ -5013,48 +5050,56 @@
             this.checkBox_73k.UseVisualStyleBackColor = true;
             this.checkBox_73k.CheckedChanged += new System.EventHandler(this.checkBox_73k_CheckedChanged);
             // 
+            // label82
+            // 
+            this.label82.Location = new System.Drawing.Point(10, 177);
+            this.label82.Name = "label82";
+            this.label82.Size = new System.Drawing.Size(600, 20);
+            this.label82.TabIndex = 3;
+            this.label82.Text = "Элементы конструкций: удорожание, % и категория сложности";
+            // 
             // panel14
             // 
             this.panel14.Controls.Add(this.num_Teh9);
-            this.panel14.Controls.Add(this.label79);
+            this.panel14.Controls.Add(this.label78);
             this.panel14.Controls.Add(this.numericUpDown31);
             this.panel14.Controls.Add(this.checkBox72);
             this.panel14.Controls.Add(this.num_Teh8);
-            this.panel14.Controls.Add(this.label76);
+            this.panel14.Controls.Add(this.label79);
             this.panel14.Controls.Add(this.numericUpDown37);
             this.panel14.Controls.Add(this.checkBox69);
             this.panel14.Controls.Add(this.num_Teh7);
-            this.panel14.Controls.Add(this.label77);
+            this.panel14.Controls.Add(this.label76);
             this.panel14.Controls.Add(this.numericUpDown32);
             this.panel14.Controls.Add(this.checkBox71);
             this.panel14.Controls.Add(this.num_Teh6);
-            this.panel14.Controls.Add(this.label75);
+            this.panel14.Controls.Add(this.label77);
             this.panel14.Controls.Add(this.numericUpDown33);
             this.panel14.Controls.Add(this.checkBox70);
             this.panel14.Controls.Add(this.num_Teh5);
-            this.panel14.Controls.Add(this.label116);
+            this.panel14.Controls.Add(this.label75);
             this.panel14.Controls.Add(this.numericUpDown36);
             this.panel14.Controls.Add(this.checkBox67);
             this.panel14.Controls.Add(this.num_Teh4);
-            this.panel14.Controls.Add(this.label115);
+            this.panel14.Controls.Add(this.label116);
             this.panel14.Controls.Add(this.numericUpDown30);
             this.panel14.Controls.Add(this.checkBox64);
             this.panel14.Controls.Add(this.num_Teh3);
-            this.panel14.Controls.Add(this.label114);
+            this.panel14.Controls.Add(this.label115);
             this.panel14.Controls.Add(this.numericUpDown35);
             this.panel14.Controls.Add(this.checkBox68);
             this.panel14.Controls.Add(this.num_Teh2);
-            this.panel14.Controls.Add(this.label111);
+            this.panel14.Controls.Add(this.label114);
             this.panel14.Controls.Add(this.numericUpDown34);
             this.panel14.Controls.Add(this.checkBox65);
             this.panel14.Controls.Add(this.num_Teh1);
-            this.panel14.Controls.Add(this.label109);
+            this.panel14.Controls.Add(this.label111);
             this.panel14.Controls.Add(this.numericUpDown29);
             this.panel14.Controls.Add(this.checkBox66);
-            this.panel14.Location = new System.Drawing.Point(10, 174);
+            this.panel14.Location = new System.Drawing.Point(10, 196);
             this.panel14.Name = "panel14";
             this.panel14.Size = new System.Drawing.Size(700, 248);
-            this.panel14.TabIndex = 3;
+            this.panel14.TabIndex = 4;
             // 
             // checkBox66
             // 
@@ -5078,13 +5123,13 @@
             this.numericUpDown29.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown29.TabIndex = 1;
             // 
-            // label109
+            // label111
             // 
-            this.label109.Location = new System.Drawing.Point(502, 11);
-            this.label109.Name = "label109";
-            this.label109.Size = new System.Drawing.Size(20, 20);
-            this.label109.TabIndex = 2;
-            this.label109.Text = "%";
+            this.label111.Location = new System.Drawing.Point(502, 11);
+            this.label111.Name = "label111";
+            this.label111.Size = new System.Drawing.Size(20, 20);
+            this.label111.TabIndex = 2;
+            this.label111.Text = "%";
             // 
             // num_Teh1
             // 
@@ -5119,13 +5164,13 @@
             this.numericUpDown34.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown34.TabIndex = 5;
             // 
-            // label111
+            // label114
             // 
-            this.label111.Location = new System.Drawing.Point(502, 37);
-            this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(20, 20);
-            this.label111.TabIndex = 6;
-            this.label111.Text = "%";
+            this.label114.Location = new System.Drawing.Point(502, 37);
+            this.label114.Name = "label114";
+            this.label114.Size = new System.Drawing.Size(20, 20);
+            this.label114.TabIndex = 6;
+            this.label114.Text = "%";
             // 
             // num_Teh2
             // 
@@ -5160,13 +5205,13 @@
             this.numericUpDown35.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown35.TabIndex = 9;
             // 
-            // label114
+            // label115
             // 
-            this.label114.Location = new System.Drawing.Point(502, 63);
-            this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(20, 20);
-            this.label114.TabIndex = 10;
-            this.label114.Text = "%";
+            this.label115.Location = new System.Drawing.Point(502, 63);
+            this.label115.Name = "label115";
+            this.label115.Size = new System.Drawing.Size(20, 20);
+            this.label115.TabIndex = 10;
+            this.label115.Text = "%";
             // 
             // num_Teh3
             // 
@@ -5201,13 +5246,13 @@
             this.numericUpDown30.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown30.TabIndex = 13;
             // 
-            // label115
+            // label116
             // 
-            this.label115.Location = new System.Drawing.Point(502, 89);
-            this.label115.Name = "label115";
-            this.label115.Size = new System.Drawing.Size(20, 20);
-            this.label115.TabIndex = 14;
-            this.label115.Text = "%";
+            this.label116.Location = new System.Drawing.Point(502, 89);
+            this.label116.Name = "label116";
+            this.label116.Size = new System.Drawing.Size(20, 20);
+            this.label116.TabIndex = 14;
+            this.label116.Text = "%";
             // 
             // num_Teh4
             // 
@@ -5242,13 +5287,13 @@
             this.numericUpDown36.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown36.TabIndex = 17;
             // 
-            // label116
+            // label75
             // 
-            this.label116.Location = new System.Drawing.Point(502, 115);
-            this.label116.Name = "label116";
-            this.label116.Size = new System.Drawing.Size(20, 20);
-            this.label116.TabIndex = 18;
-            this.label116.Text = "%";
+            this.label75.Location = new System.Drawing.Point(502, 115);
+            this.label75.Name = "label75";
+            this.label75.Size = new System.Drawing.Size(20, 20);
+            this.label75.TabIndex = 18;
+            this.label75.Text = "%";
             // 
             // num_Teh5
             // 
@@ -5283,13 +5328,13 @@
             this.numericUpDown33.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown33.TabIndex = 21;
             // 
-            // label75
+            // label77
             // 
-            this.label75.Location = new System.Drawing.Point(502, 141);
-            this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(20, 20);
-            this.label75.TabIndex = 22;
-            this.label75.Text = "%";
+            this.label77.Location = new System.Drawing.Point(502, 141);
+            this.label77.Name = "label77";
+            this.label77.Size = new System.Drawing.Size(20, 20);
+            this.label77.TabIndex = 22;
+            this.label77.Text = "%";
             // 
             // num_Teh6
             // 
@@ -5324,13 +5369,13 @@
             this.numericUpDown32.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown32.TabIndex = 25;
             // 
-            // label77
+            // label76
             // 
-            this.label77.Location = new System.Drawing.Point(502, 167);
-            this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(20, 20);
-            this.label77.TabIndex = 26;
-            this.label77.Text = "%";
+            this.label76.Location = new System.Drawing.Point(502, 167);
+            this.label76.Name = "label76";
+            this.label76.Size = new System.Drawing.Size(20, 20);
+            this.label76.TabIndex = 26;
+            this.label76.Text = "%";
             // 
             // num_Teh7
             // 
@@ -5365,13 +5410,13 @@
             this.numericUpDown37.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown37.TabIndex = 29;
             // 
-            // label76
+            // label79
             // 
-            this.label76.Location = new System.Drawing.Point(502, 193);
-            this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(20, 20);
-            this.label76.TabIndex = 30;
-            this.label76.Text = "%";
+            this.label79.Location = new System.Drawing.Point(502, 193);
+            this.label79.Name = "label79";
+            this.label79.Size = new System.Drawing.Size(20, 20);
+            this.label79.TabIndex = 30;
+            this.label79.Text = "%";
             // 
             // num_Teh8
             // 
@@ -5406,13 +5451,13 @@
             this.numericUpDown31.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown31.TabIndex = 33;
             // 
-            // label79
+            // label78
             // 
-            this.label79.Location = new System.Drawing.Point(502, 219);
-            this.label79.Name = "label79";
-            this.label79.Size = new System.Drawing.Size(20, 20);
-            this.label79.TabIndex = 34;
-            this.label79.Text = "%";
+            this.label78.Location = new System.Drawing.Point(502, 219);
+            this.label78.Name = "label78";
+            this.label78.Size = new System.Drawing.Size(20, 20);
+            this.label78.TabIndex = 34;
+            this.label78.Text = "%";
             // 
             // num_Teh9
             // 
@@ -5427,30 +5472,24 @@
             // 
             // panel_Last
             // 
-            this.panel_Last.Controls.Add(this.label78);
+            this.panel_Last.Controls.Add(this.label81);
             this.panel_Last.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(225)))), ((int)(((byte)(235)))));
             this.panel_Last.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_Last.Name = "panel_Last";
             this.panel_Last.Size = new System.Drawing.Size(1150, 32);
             this.panel_Last.TabIndex = 16;
             // 
-            // label78
+            // label81
             // 
-            this.label78.AutoSize = true;
-            this.label78.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.label78.Location = new System.Drawing.Point(35, 8);
-            this.label78.Name = "label78";
-            this.label78.TabIndex = 0;
-            this.label78.Text = "Налоги и подписи";
+            this.label81.AutoSize = true;
+            this.label81.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.label81.Location = new System.Drawing.Point(35, 8);
+            this.label81.Name = "label81";
+            this.label81.TabIndex = 0;
+            this.label81.Text = "Налоги и подписи";
             // 
             // panel_LastSlide
             // 
-            this.panel_LastSlide.Controls.Add(this.label16);
-            this.panel_LastSlide.Controls.Add(this.label118);
-            this.panel_LastSlide.Controls.Add(this.label60);
-            this.panel_LastSlide.Controls.Add(this.label63);
-            this.panel_LastSlide.Controls.Add(this.label83);
-            this.panel_LastSlide.Controls.Add(this.label82);
             this.panel_LastSlide.Controls.Add(this.panel13);
             this.panel_LastSlide.Controls.Add(this.panel12);
             this.panel_LastSlide.Controls.Add(this.panel25);
@@ -5458,16 +5497,17 @@
             this.panel_LastSlide.Controls.Add(this.panel34);
             this.panel_LastSlide.Controls.Add(this.panel33);
             this.panel_LastSlide.Controls.Add(this.panel32);
+            this.panel_LastSlide.Controls.Add(this.label118);
             this.panel_LastSlide.Controls.Add(this.panel_Slider);
             this.panel_LastSlide.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_LastSlide.Name = "panel_LastSlide";
-            this.panel_LastSlide.Size = new System.Drawing.Size(1150, 262);
+            this.panel_LastSlide.Size = new System.Drawing.Size(1150, 280);
             this.panel_LastSlide.TabIndex = 17;
             // 
             // panel_Slider
             // 
             this.panel_Slider.Controls.Add(this.numericUpDown_PonKoef);
-            this.panel_Slider.Controls.Add(this.label81);
+            this.panel_Slider.Controls.Add(this.label80);
             this.panel_Slider.Controls.Add(this.checkBox_NDS);
             this.panel_Slider.Controls.Add(this.checkBox_YSN);
             this.panel_Slider.Location = new System.Drawing.Point(10, 8);
@@ -5493,13 +5533,13 @@
             this.checkBox_NDS.Text = "НДС";
             this.checkBox_NDS.UseVisualStyleBackColor = true;
             // 
-            // label81
+            // label80
             // 
-            this.label81.Location = new System.Drawing.Point(422, 11);
-            this.label81.Name = "label81";
-            this.label81.Size = new System.Drawing.Size(240, 20);
-            this.label81.TabIndex = 2;
-            this.label81.Text = "Понижающий коэффициент:";
+            this.label80.Location = new System.Drawing.Point(422, 11);
+            this.label80.Name = "label80";
+            this.label80.Size = new System.Drawing.Size(240, 20);
+            this.label80.TabIndex = 2;
+            this.label80.Text = "Понижающий коэффициент:";
             // 
             // numericUpDown_PonKoef
             // 
@@ -5512,26 +5552,34 @@
             this.numericUpDown_PonKoef.TabIndex = 3;
             this.numericUpDown_PonKoef.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
+            // label118
+            // 
+            this.label118.Location = new System.Drawing.Point(10, 55);
+            this.label118.Name = "label118";
+            this.label118.Size = new System.Drawing.Size(500, 20);
+            this.label118.TabIndex = 1;
+            this.label118.Text = "Подписи в смете, калькуляции и техническом задании:";
+            // 
             // panel32
             // 
             this.panel32.Controls.Add(this.comboBox10);
-            this.panel32.Controls.Add(this.label84);
+            this.panel32.Controls.Add(this.label85);
             this.panel32.Controls.Add(this.comboBox11);
-            this.panel32.Controls.Add(this.label19);
+            this.panel32.Controls.Add(this.label84);
             this.panel32.Controls.Add(this.comboBox12);
-            this.panel32.Controls.Add(this.label80);
-            this.panel32.Location = new System.Drawing.Point(10, 52);
+            this.panel32.Controls.Add(this.label19);
+            this.panel32.Location = new System.Drawing.Point(10, 74);
             this.panel32.Name = "panel32";
             this.panel32.Size = new System.Drawing.Size(1120, 92);
-            this.panel32.TabIndex = 1;
+            this.panel32.TabIndex = 2;
             // 
-            // label80
+            // label19
             // 
-            this.label80.Location = new System.Drawing.Point(10, 11);
-            this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(240, 20);
-            this.label80.TabIndex = 0;
-            this.label80.Text = "Подрядчик выступает как:";
+            this.label19.Location = new System.Drawing.Point(10, 11);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(240, 20);
+            this.label19.TabIndex = 0;
+            this.label19.Text = "Подрядчик выступает как:";
             // 
             // comboBox12
             // 
@@ -5545,13 +5593,13 @@
             this.comboBox12.TabIndex = 1;
             this.comboBox12.MouseClick += new System.Windows.Forms.MouseEventHandler(this.comboBox12_MouseClick);
             // 
-            // label19
+            // label84
             // 
-            this.label19.Location = new System.Drawing.Point(10, 37);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(240, 20);
-            this.label19.TabIndex = 2;
-            this.label19.Text = "Заказчик выступает как:";
+            this.label84.Location = new System.Drawing.Point(10, 37);
+            this.label84.Name = "label84";
+            this.label84.Size = new System.Drawing.Size(240, 20);
+            this.label84.TabIndex = 2;
+            this.label84.Text = "Заказчик выступает как:";
             // 
             // comboBox11
             // 
@@ -5565,13 +5613,13 @@
             this.comboBox11.TabIndex = 3;
             this.comboBox11.MouseClick += new System.Windows.Forms.MouseEventHandler(this.comboBox11_MouseClick);
             // 
-            // label84
+            // label85
             // 
-            this.label84.Location = new System.Drawing.Point(10, 63);
-            this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(240, 20);
-            this.label84.TabIndex = 4;
-            this.label84.Text = "Подписывает:";
+            this.label85.Location = new System.Drawing.Point(10, 63);
+            this.label85.Name = "label85";
+            this.label85.Size = new System.Drawing.Size(240, 20);
+            this.label85.TabIndex = 4;
+            this.label85.Text = "Подписывает:";
             // 
             // comboBox10
             // 
@@ -5590,19 +5638,19 @@
             this.panel33.Controls.Add(this.radioButton14);
             this.panel33.Controls.Add(this.radioButton13);
             this.panel33.Controls.Add(this.comboBox14);
-            this.panel33.Controls.Add(this.label85);
-            this.panel33.Location = new System.Drawing.Point(10, 148);
+            this.panel33.Controls.Add(this.label83);
+            this.panel33.Location = new System.Drawing.Point(10, 170);
             this.panel33.Name = "panel33";
             this.panel33.Size = new System.Drawing.Size(1120, 40);
-            this.panel33.TabIndex = 2;
+            this.panel33.TabIndex = 3;
             // 
-            // label85
+            // label83
             // 
-            this.label85.Location = new System.Drawing.Point(10, 11);
-            this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(240, 20);
-            this.label85.TabIndex = 0;
-            this.label85.Text = "Форма документа:";
+            this.label83.Location = new System.Drawing.Point(10, 11);
+            this.label83.Name = "label83";
+            this.label83.Size = new System.Drawing.Size(240, 20);
+            this.label83.TabIndex = 0;
+            this.label83.Text = "Форма документа:";
             // 
             // comboBox14
             // 
@@ -5638,86 +5686,38 @@
             // 
             // panel34
             // 
-            this.panel34.Location = new System.Drawing.Point(10, 192);
+            this.panel34.Location = new System.Drawing.Point(10, 214);
             this.panel34.Name = "panel34";
             this.panel34.Size = new System.Drawing.Size(10, 8);
-            this.panel34.TabIndex = 3;
+            this.panel34.TabIndex = 4;
             // 
             // panel23
             // 
-            this.panel23.Location = new System.Drawing.Point(10, 204);
+            this.panel23.Location = new System.Drawing.Point(10, 226);
             this.panel23.Name = "panel23";
             this.panel23.Size = new System.Drawing.Size(10, 8);
-            this.panel23.TabIndex = 4;
+            this.panel23.TabIndex = 5;
             // 
             // panel25
             // 
-            this.panel25.Location = new System.Drawing.Point(10, 216);
+            this.panel25.Location = new System.Drawing.Point(10, 238);
             this.panel25.Name = "panel25";
             this.panel25.Size = new System.Drawing.Size(10, 8);
-            this.panel25.TabIndex = 5;
+            this.panel25.TabIndex = 6;
             // 
             // panel12
             // 
-            this.panel12.Location = new System.Drawing.Point(10, 228);
+            this.panel12.Location = new System.Drawing.Point(10, 250);
             this.panel12.Name = "panel12";
             this.panel12.Size = new System.Drawing.Size(10, 8);
-            this.panel12.TabIndex = 6;
+            this.panel12.TabIndex = 7;
             // 
             // panel13
             // 
-            this.panel13.Location = new System.Drawing.Point(10, 240);
+            this.panel13.Location = new System.Drawing.Point(10, 262);
             this.panel13.Name = "panel13";
             this.panel13.Size = new System.Drawing.Size(10, 8);
-            this.panel13.TabIndex = 7;
-            // 
-            // label82
-            // 
-            this.label82.Location = new System.Drawing.Point(10, 255);
-            this.label82.Name = "label82";
-            this.label82.Size = new System.Drawing.Size(100, 20);
-            this.label82.TabIndex = 8;
-            this.label82.Text = "";
-            // 
-            // label83
-            // 
-            this.label83.Location = new System.Drawing.Point(116, 255);
-            this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(100, 20);
-            this.label83.TabIndex = 9;
-            this.label83.Text = "";
-            // 
-            // label63
-            // 
-            this.label63.Location = new System.Drawing.Point(222, 255);
-            this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(100, 20);
-            this.label63.TabIndex = 10;
-            this.label63.Text = "";
-            // 
-            // label60
-            // 
-            this.label60.Location = new System.Drawing.Point(328, 255);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(100, 20);
-            this.label60.TabIndex = 11;
-            this.label60.Text = "";
-            // 
-            // label118
-            // 
-            this.label118.Location = new System.Drawing.Point(434, 255);
-            this.label118.Name = "label118";
-            this.label118.Size = new System.Drawing.Size(100, 20);
-            this.label118.TabIndex = 12;
-            this.label118.Text = "";
-            // 
-            // label16
-            // 
-            this.label16.Location = new System.Drawing.Point(540, 255);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(100, 20);
-            this.label16.TabIndex = 13;
-            this.label16.Text = "";
+            this.panel13.TabIndex = 8;
             // 
             // openFileDialog_ini
             // 
