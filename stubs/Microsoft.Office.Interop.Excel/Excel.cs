@@ -98,6 +98,7 @@ namespace Microsoft.Office.Interop.Excel
         private readonly Workbooks owner;
         internal readonly HSSFWorkbook Book;
         internal readonly string Path;
+        private ICellStyle dateStyle;
 
         internal Workbook(Workbooks owner, HSSFWorkbook book, string path, string fullName)
         {
@@ -111,6 +112,20 @@ namespace Microsoft.Office.Interop.Excel
         public string FullName { get; }
 
         public Sheets Worksheets { get; }
+
+        /// <summary>A date written into a cell is shown as a date, as Excel does.</summary>
+        internal ICellStyle DateStyle
+        {
+            get
+            {
+                if (dateStyle == null)
+                {
+                    dateStyle = Book.CreateCellStyle();
+                    dateStyle.DataFormat = Book.CreateDataFormat().GetFormat("dd.mm.yyyy");
+                }
+                return dateStyle;
+            }
+        }
 
         public Sheets Sheets => Worksheets;
 
@@ -352,8 +367,7 @@ namespace Microsoft.Office.Interop.Excel
                     case null: cell.SetCellType(CellType.Blank); break;
                     case string s: cell.SetCellValue(s); break;
                     case bool b: cell.SetCellValue(b); break;
-                    case DateTime d: cell.SetCellValue(d.ToOADate()); break;
-                    case Range other: Value2 = other.Value2; break;
+                    case DateTime d: cell.SetCellValue(d); cell.CellStyle = sheet.Workbook.DateStyle; break;
                     default: cell.SetCellValue(Convert.ToDouble(value)); break;
                 }
             }

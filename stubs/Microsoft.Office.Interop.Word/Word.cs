@@ -167,8 +167,8 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>
-        /// Replaces FindText with ReplaceWith: every occurrence with wdReplaceAll, the first with
-        /// wdReplaceOne, in the paragraphs and in table cells. Returns whether it was found.
+        /// Finds FindText in the paragraphs and in table cells; with wdReplaceAll every occurrence
+        /// is replaced with ReplaceWith. Returns whether it was found.
         /// </summary>
         public bool Execute(object FindText = null, object MatchCase = null, object MatchWholeWord = null,
             object MatchWildcards = null, object MatchSoundsLike = null, object MatchAllWordForms = null,
@@ -188,11 +188,6 @@ namespace Microsoft.Office.Interop.Word
                         continue;
                     if (mode == WdReplace.wdReplaceAll)
                         run.SetText(text.Replace(find, with), 0);
-                    else if (mode == WdReplace.wdReplaceOne && !found)
-                    {
-                        int at = text.IndexOf(find, StringComparison.Ordinal);
-                        run.SetText(text.Substring(0, at) + with + text.Substring(at + find.Length), 0);
-                    }
                     found = true;
                 }
             }
