@@ -99,9 +99,7 @@ namespace SOLRELIA.Tests
 
         /// <summary>Raises a protected On... event method, as a user's action would.</summary>
         public static void Raise(Control control, string onEvent) =>
-            typeof(Control).Assembly.GetTypes().Select(t => t.GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic))
-                .First(m => m != null && m.DeclaringType.IsAssignableFrom(control.GetType()))
-                .Invoke(control, new object[] { EventArgs.Empty });
+            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
 
         /// <summary>Runs an export step and returns the newest file that the Office stand-in wrote to the temp folder.</summary>
         public static string Export(string pattern, Action<MainForm> click)
