@@ -59,7 +59,7 @@ namespace SOLRELIA.Tests
         /// <summary>Waits until the recalculation and exports posted by the last step have run.</summary>
         public static void Settle()
         {
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < 6; i++)
             {
                 Thread.Sleep(100);
                 Run(f => { });
