@@ -34,7 +34,7 @@ namespace SOLRELIA.Tests
 
         private static void Start()
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Ui).Assembly.Location));
             Properties.Settings.Default.Reset();
             ManualResetEventSlim shown = new ManualResetEventSlim();
             MainForm created = null;
