@@ -39,7 +39,7 @@ namespace Microsoft.Office.Interop.Excel
                 visible = value;
                 if (!value)
                     return;
-                foreach (Workbook book in Workbooks.Open_)
+                foreach (Workbook book in Workbooks.OpenBooks)
                 {
                     if (book.Path != null)
                         continue;
@@ -52,7 +52,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Quit()
         {
-            foreach (Workbook book in Workbooks.Open_.ToArray())
+            foreach (Workbook book in Workbooks.OpenBooks.ToArray())
                 book.Close(false);
         }
     }
@@ -60,7 +60,7 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbooks
     {
         private readonly Application application;
-        internal readonly List<Workbook> Open_ = new List<Workbook>();
+        internal readonly List<Workbook> OpenBooks = new List<Workbook>();
 
         internal Workbooks(Application application)
         {
@@ -75,7 +75,9 @@ namespace Microsoft.Office.Interop.Excel
             string path = System.IO.Path.GetFullPath(Filename);
             using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
-                return Register(new Workbook(this, new HSSFWorkbook(stream), path, path));
+                Workbook book = new Workbook(this, new HSSFWorkbook(stream), path, path);
+                OpenBooks.Add(book);
+                return book;
             }
         }
 
@@ -83,13 +85,9 @@ namespace Microsoft.Office.Interop.Excel
         {
             HSSFWorkbook book = new HSSFWorkbook();
             book.CreateSheet("Лист1");
-            return Register(new Workbook(this, book, null, "Книга" + ++application.NewBookNumber));
-        }
-
-        private Workbook Register(Workbook book)
-        {
-            Open_.Add(book);
-            return book;
+            Workbook added = new Workbook(this, book, null, "Книга" + ++application.NewBookNumber);
+            OpenBooks.Add(added);
+            return added;
         }
     }
 
@@ -134,7 +132,7 @@ namespace Microsoft.Office.Interop.Excel
         /// </summary>
         public void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null)
         {
-            if (!owner.Open_.Remove(this))
+            if (!owner.OpenBooks.Remove(this))
                 return;
             if (SaveChanges is bool save && save)
                 Write(Filename as string ?? Path ?? FullName + ".xls");

@@ -41,7 +41,7 @@ namespace Microsoft.Office.Interop.Word
                 visible = value;
                 if (!value)
                     return;
-                foreach (Document document in Documents.Open_)
+                foreach (Document document in Documents.OpenDocuments)
                 {
                     if (document.Path != null)
                         continue;
@@ -65,7 +65,7 @@ namespace Microsoft.Office.Interop.Word
     public class Documents
     {
         internal readonly Application Application;
-        internal readonly List<Document> Open_ = new List<Document>();
+        internal readonly List<Document> OpenDocuments = new List<Document>();
 
         internal Documents(Application application)
         {
@@ -81,7 +81,7 @@ namespace Microsoft.Office.Interop.Word
             using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 Document document = new Document(this, new XWPFDocument(stream), path, path);
-                Open_.Add(document);
+                OpenDocuments.Add(document);
                 return document;
             }
         }
@@ -89,7 +89,7 @@ namespace Microsoft.Office.Interop.Word
         public Document Add(object Template = null, object NewTemplate = null, object DocumentType = null, object Visible = null)
         {
             Document document = new Document(this, new XWPFDocument(), null, "Документ" + ++Application.NewDocumentNumber);
-            Open_.Add(document);
+            OpenDocuments.Add(document);
             return document;
         }
     }
@@ -115,7 +115,7 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Closes the document; only with SaveChanges true is it written back to its file.</summary>
         public void Close(object SaveChanges = null, object OriginalFormat = null, object RouteDocument = null)
         {
-            if (!Owner.Open_.Remove(this))
+            if (!Owner.OpenDocuments.Remove(this))
                 return;
             if (SaveChanges is bool save && save && Path != null)
                 using (FileStream stream = new FileStream(Path, FileMode.Create, FileAccess.Write))
