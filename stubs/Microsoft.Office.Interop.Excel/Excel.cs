@@ -409,9 +409,7 @@ namespace Microsoft.Office.Interop.Excel
             if (kept != null)
                 Value2 = kept;
             CellRangeAddress region = new CellRangeAddress(row1 - 1, row2 - 1, col1 - 1, col2 - 1);
-            for (int i = sheet.Sheet.NumMergedRegions - 1; i >= 0; i--)
-                if (Overlaps(sheet.Sheet.GetMergedRegion(i), region))
-                    sheet.Sheet.RemoveMergedRegion(i);
+            RemoveMergedRegionsOver(region);
             sheet.Sheet.AddMergedRegion(region);
         }
 
@@ -419,10 +417,7 @@ namespace Microsoft.Office.Interop.Excel
         public void Delete(object Shift = null)
         {
             ISheet s = sheet.Sheet;
-            CellRangeAddress deleted = new CellRangeAddress(row1 - 1, row2 - 1, 0, 255);
-            for (int i = s.NumMergedRegions - 1; i >= 0; i--)
-                if (Overlaps(s.GetMergedRegion(i), deleted))
-                    s.RemoveMergedRegion(i);
+            RemoveMergedRegionsOver(new CellRangeAddress(row1 - 1, row2 - 1, 0, 255));
             for (int r = row1 - 1; r <= row2 - 1; r++)
                 if (s.GetRow(r) != null)
                     s.RemoveRow(s.GetRow(r));
@@ -438,9 +433,15 @@ namespace Microsoft.Office.Interop.Excel
             return true;
         }
 
-        private static bool Overlaps(CellRangeAddress a, CellRangeAddress b)
+        private void RemoveMergedRegionsOver(CellRangeAddress area)
         {
-            return a.FirstRow <= b.LastRow && b.FirstRow <= a.LastRow && a.FirstColumn <= b.LastColumn && b.FirstColumn <= a.LastColumn;
+            for (int i = sheet.Sheet.NumMergedRegions - 1; i >= 0; i--)
+            {
+                CellRangeAddress merged = sheet.Sheet.GetMergedRegion(i);
+                if (merged.FirstRow <= area.LastRow && area.FirstRow <= merged.LastRow
+                    && merged.FirstColumn <= area.LastColumn && area.FirstColumn <= merged.LastColumn)
+                    sheet.Sheet.RemoveMergedRegion(i);
+            }
         }
 
         private ICell GetOrCreateCell(int row, int column)
