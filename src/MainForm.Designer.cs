@@ -697,7 +697,7 @@
             this.panel_top.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(30)))), ((int)(((byte)(49)))));
             this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_top.Name = "panel_top";
-            this.panel_top.Size = new System.Drawing.Size(1184, 44);
+            this.panel_top.Size = new System.Drawing.Size(1256, 44);
             this.panel_top.TabIndex = 0;
             // 
             // pictureBox1
@@ -815,9 +815,9 @@
             // label_B14Name
             // 
             this.label_B14Name.ForeColor = System.Drawing.Color.White;
-            this.label_B14Name.Location = new System.Drawing.Point(998, 11);
+            this.label_B14Name.Location = new System.Drawing.Point(996, 11);
             this.label_B14Name.Name = "label_B14Name";
-            this.label_B14Name.Size = new System.Drawing.Size(40, 20);
+            this.label_B14Name.Size = new System.Drawing.Size(36, 20);
             this.label_B14Name.TabIndex = 10;
             this.label_B14Name.Text = "B14:";
             this.label_B14Name.Visible = false;
@@ -825,7 +825,7 @@
             // label_B14Main
             // 
             this.label_B14Main.ForeColor = System.Drawing.Color.White;
-            this.label_B14Main.Location = new System.Drawing.Point(1044, 11);
+            this.label_B14Main.Location = new System.Drawing.Point(1034, 11);
             this.label_B14Main.Name = "label_B14Main";
             this.label_B14Main.Size = new System.Drawing.Size(50, 20);
             this.label_B14Main.TabIndex = 11;
@@ -835,7 +835,7 @@
             // label21
             // 
             this.label21.ForeColor = System.Drawing.Color.White;
-            this.label21.Location = new System.Drawing.Point(1100, 11);
+            this.label21.Location = new System.Drawing.Point(1086, 11);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(50, 20);
             this.label21.TabIndex = 12;
@@ -845,9 +845,9 @@
             // 
             this.label_Summ.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.label_Summ.ForeColor = System.Drawing.Color.White;
-            this.label_Summ.Location = new System.Drawing.Point(1156, 11);
+            this.label_Summ.Location = new System.Drawing.Point(1138, 11);
             this.label_Summ.Name = "label_Summ";
-            this.label_Summ.Size = new System.Drawing.Size(120, 20);
+            this.label_Summ.Size = new System.Drawing.Size(112, 20);
             this.label_Summ.TabIndex = 13;
             this.label_Summ.Text = "0 р.";
             // 
@@ -857,7 +857,7 @@
             this.panel_main.AutoScroll = true;
             this.panel_main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_main.Name = "panel_main";
-            this.panel_main.Size = new System.Drawing.Size(1184, 717);
+            this.panel_main.Size = new System.Drawing.Size(1256, 717);
             this.panel_main.TabIndex = 1;
             // 
             // panel_BackGround
@@ -5731,7 +5731,7 @@
             // MainForm
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(1184, 761);
+            this.ClientSize = new System.Drawing.Size(1256, 761);
             this.Controls.Add(this.panel_main);
             this.Controls.Add(this.panel_top);
             this.Name = "MainForm";
