@@ -265,5 +265,17 @@ namespace SOLRELIA.Tests
             missing.StartUpdate();
             Assert.Null(missing.remoteVersion);
         }
+
+        [Fact]
+        public void Closing_AfterAChangeAsksToSaveAndNoLetsTheFormClose()
+        {
+            // A second window of the program, so that the shared one stays open for the other tests.
+            MainForm closing = Ui.Run(f => new MainForm());
+            Ui.Run(f => { closing.Show(); closing.numericUpDown39.Value += 1; });
+            string caption = null;
+            Ui.AnswerDialog<Form>(f => closing.Close(), box => { caption = box.Text; box.DialogResult = DialogResult.No; });
+            Assert.Equal("Сохранение сметы", caption);
+            Assert.True(Ui.Run(f => closing.IsDisposed));
+        }
     }
 }

@@ -6,10 +6,21 @@ using System.Threading;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using Xunit;
 using XWPFDocument = NPOI.XWPF.UserModel.XWPFDocument;
 
 namespace SOLRELIA.Tests
 {
+    /// <summary>
+    /// Ends the shared MainForm on its own thread once the collection's last test is done; left open
+    /// with changes, it is closed on the runner's way out and its save prompt keeps the process alive.
+    /// </summary>
+    [CollectionDefinition("MainForm")]
+    public sealed class MainFormCollection : ICollectionFixture<MainFormCollection>, IDisposable
+    {
+        public void Dispose() => Ui.End();
+    }
+
     /// <summary>
     /// Starts the program once for the whole run, as Main does: MainForm created and shown from the
     /// output folder, on its own STA thread with a message loop. Test steps run on that thread.
@@ -52,6 +63,13 @@ namespace SOLRELIA.Tests
             form = created;
         }
 
+        public static void End()
+        {
+            lock (gate)
+                if (form != null && !form.IsDisposed)
+                    form.Invoke(new Action(form.Dispose));
+        }
+
         public static T Run<T>(Func<MainForm, T> step) => (T)Form.Invoke(new Func<T>(() => step(form)));
 
         public static void Run(Action<MainForm> step) => Form.Invoke(new Action(() => step(form)));
@@ -67,18 +85,19 @@ namespace SOLRELIA.Tests
         }
 
         /// <summary>
-        /// Clicks a control whose handler opens a modal dialog of type TDialog, and answers the dialog
-        /// from a timer on the UI thread; fails instead of leaving the dialog waiting.
+        /// Clicks a control whose handler opens a modal dialog of type TDialog (Form for a message box),
+        /// and answers the dialog from a timer on the UI thread; fails instead of leaving the dialog waiting.
         /// </summary>
         public static void AnswerDialog<TDialog>(Action<MainForm> click, Action<TDialog> answer) where TDialog : System.Windows.Forms.Form
         {
             ManualResetEventSlim done = new ManualResetEventSlim();
+            System.Windows.Forms.Timer timer = null;
             Run(f =>
             {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) =>
                 {
-                    TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(d => d.Visible);
+                    TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(d => d.Visible && d.Modal);
                     if (dialog == null)
                         return;
                     timer.Stop();
@@ -86,7 +105,7 @@ namespace SOLRELIA.Tests
                 };
                 timer.Start();
             });
-            Form.BeginInvoke(new Action(() => { click(form); done.Set(); }));
+            Form.BeginInvoke(new Action(() => { click(form); timer.Stop(); done.Set(); }));
             if (!done.Wait(TimeSpan.FromSeconds(30)))
                 throw new TimeoutException(typeof(TDialog).Name + " was left open");
             Settle();
