@@ -55,11 +55,12 @@ namespace SOLRELIA
                 CopyCreateExcel();//Копируем данные в новый Excel-файл, дорабатываем и очищаем остатки первого Excel-файла
 
             }
-            catch
+            catch (Exception e)
             {
                 frm.workbook = null;
                 frm.ProcessEnable("Template", true);
                 frm.isExcelOpen = false;
+                frm.Error_Message(e.Message);
             }
             finally
             {
@@ -1143,9 +1144,10 @@ namespace SOLRELIA
             }
             catch
             {
+                // The partly built workbook is closed unsaved, and the template is closed here only:
+                // isExcelOpen set to false keeps finally from closing it a second time.
+                if (wbook != null) wbook.Close(false, Type.Missing, Type.Missing);
                 wbook = null;
-                // The template workbook is closed here and again in finally, so on failure Close
-                // is called twice on the same workbook.
                 frm.workbook.Close(false, Type.Missing, Type.Missing);
                 frm.isExcelOpen = false;
                 frm.ProcessEnable(frm.excelFileName, true);
@@ -1154,7 +1156,7 @@ namespace SOLRELIA
             finally
             {
                 //закрываем основной Excel-файл
-                frm.workbook.Close(false, Type.Missing, Type.Missing);
+                if (frm.isExcelOpen) frm.workbook.Close(false, Type.Missing, Type.Missing);
                 frm.isExcelOpen = false;
 
                 //Делаем новый Excel файл видимым

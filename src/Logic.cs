@@ -133,10 +133,10 @@ namespace SOLRELIA
 
                 frm.label_Summ.Text = Math.Round(summ1, 2).ToString() + " р.";
             }
-            catch
+            catch (Exception e)
             {
                 frm.ProcessEnable("Template", true);
-
+                frm.Error_Message(e.Message);
             }
             finally
             {

@@ -633,15 +633,19 @@ namespace SOLRELIA
         private void button_CalcExcel_Click(object sender, EventArgs e)
         {
             // The try covers only creating and starting the thread. The delegate runs after this
-            // handler has returned, so nothing it throws reaches this catch.
+            // handler has returned, so what it throws is shown by the delegate's own try.
             try
             {
                 Thread thread = new Thread(delegate ()
                 {
                     this.Invoke((MethodInvoker)delegate
                     {
-                        B14_Calculate();
-                        calculation.StartLogic();
+                        try
+                        {
+                            B14_Calculate();
+                            calculation.StartLogic();
+                        }
+                        catch (Exception ex) { Error_Message(ex.Message); }
                     });
                 });
                 // A background thread doesn't keep the process alive once the form has closed.
@@ -729,7 +733,7 @@ namespace SOLRELIA
                 {
                     this.Invoke((MethodInvoker)delegate
                     {
-                        wordCreator.StartWordCreatorTZ();
+                        try { wordCreator.StartWordCreatorTZ(); } catch (Exception ex) { Error_Message(ex.Message); }
                     });
                 });
                 thread.IsBackground = true;

@@ -150,10 +150,11 @@ namespace SOLRELIA
                 new Thread(() =>
                 {
                     // Invoke runs StartExcelLogic on the UI thread. The background thread only
-                    // waits for it to return.
+                    // waits for it to return; what it throws is shown there, not passed back to
+                    // this thread, where it would end the process.
                     Invoke(new MethodInvoker(() =>
                     {
-                        excelCreator.StartExcelLogic();
+                        try { excelCreator.StartExcelLogic(); } catch (Exception ex) { Error_Message(ex.Message); }
                     }));
                 })
                 { IsBackground = true, Priority = ThreadPriority.AboveNormal }.Start();

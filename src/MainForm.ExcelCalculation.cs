@@ -50,13 +50,14 @@ namespace SOLRELIA
                 PlaceDataCalculation();
                 CreateNewExcelCalc();
             }
-            catch
+            catch (Exception e)
             {
                 // On any failure the shared workbook reference is cleared and the template process
-                // is re-enabled, so the next call reopens the file.
+                // is re-enabled, so the next call reopens the file; the user is told of the failure.
                 frm.workbook = null;
                 frm.ProcessEnable("Template", true);
                 frm.isExcelOpen = false;
+                frm.Error_Message(e.Message);
             }
             finally
             {
@@ -75,6 +76,7 @@ namespace SOLRELIA
             {
                 frm.workbook.Close(false, Type.Missing, Type.Missing);
                 frm.isExcelOpen = false;
+                throw;
             }
             finally
             {
@@ -120,6 +122,7 @@ namespace SOLRELIA
             catch(Exception e)
             {
                 Console.WriteLine(e);
+                if (wobook != null) wobook.Close(false, Type.Missing, Type.Missing);
                 wobook = null;
                 frm.workbook.Close(false, Type.Missing, Type.Missing);
                 frm.isExcelOpen = false;
@@ -128,9 +131,9 @@ namespace SOLRELIA
             }
             finally
             {
-                // This runs even after the catch above has already closed the workbook, so Close
-                // is reached twice on failure.
-                frm.workbook.Close(false, Type.Missing, Type.Missing);
+                // After the catch above has closed the workbook, isExcelOpen is false and it is not
+                // closed a second time.
+                if (frm.isExcelOpen) frm.workbook.Close(false, Type.Missing, Type.Missing);
                 frm.isExcelOpen = false;
                 frm.excelapp.Visible = true;               
             }

@@ -35,7 +35,7 @@ namespace SOLRELIA
         public void StartWordCreatorTZ()
         {
             // Any exception, including a failed number parse or a COM error, lands in the catch
-            // below and is not reported to the caller.
+            // below, which shows it and does not pass it on to the caller.
             try
             {
                 // заполняем шаблон
@@ -76,7 +76,7 @@ namespace SOLRELIA
                 wordApp.Visible = true;
                 wordApp.Activate();
             }
-            catch
+            catch (Exception e)
             {
                 // Both process names are passed, with and without the extension; what
                 // ProcessEnable does with them is defined on the form.
@@ -86,6 +86,7 @@ namespace SOLRELIA
                 // fresh result document.
                 wordApp = null;
                 wordTZ = null;
+                frm.Error_Message(e.Message);
                 return;
             }
             finally
