@@ -83,16 +83,15 @@ namespace SOLRELIA
             if (trydSredOtsenka != 0)
             {
                 decimal tarifSredOtsenka;
-                // This sum includes all seven rows, even disabled ones, unlike the denominator.
-                // E.g. with rows (10, rate 5, 0.5) and (4, rate 2, 1) the result is (25 + 8) / 9 =
-                // 3.67.
-                tarifSredOtsenka = (form.numeric_TrydCalc1.Value * form.numeric_TarifCalc1.Value * form.numeric_DoliaCalc1.Value
-                                                + form.numeric_TrydCalc2.Value * form.numeric_TarifCalc2.Value * form.numeric_DoliaCalc2.Value
-                                                + form.numeric_TrydCalc3.Value * form.numeric_TarifCalc3.Value * form.numeric_DoliaCalc3.Value
-                                                + form.numeric_TrydCalc4.Value * form.numeric_TarifCalc4.Value * form.numeric_DoliaCalc4.Value
-                                                + form.numeric_TrydCalc5.Value * form.numeric_TarifCalc5.Value * form.numeric_DoliaCalc5.Value
-                                                + form.numeric_TrydCalc6.Value * form.numeric_TarifCalc6.Value * form.numeric_DoliaCalc6.Value
-                                                + form.numeric_TrydCalc7.Value * form.numeric_TarifCalc7.Value * form.numeric_DoliaCalc7.Value
+                // Like the denominator, this sum takes the enabled rows only. E.g. with rows (10,
+                // rate 5, 0.5) and (4, rate 2, 1) the result is (25 + 8) / 9 = 3.67.
+                tarifSredOtsenka = ((form.numeric_TrydCalc1.Enabled ? form.numeric_TrydCalc1.Value * form.numeric_TarifCalc1.Value * form.numeric_DoliaCalc1.Value : 0)
+                                                + (form.numeric_TrydCalc2.Enabled ? form.numeric_TrydCalc2.Value * form.numeric_TarifCalc2.Value * form.numeric_DoliaCalc2.Value : 0)
+                                                + (form.numeric_TrydCalc3.Enabled ? form.numeric_TrydCalc3.Value * form.numeric_TarifCalc3.Value * form.numeric_DoliaCalc3.Value : 0)
+                                                + (form.numeric_TrydCalc4.Enabled ? form.numeric_TrydCalc4.Value * form.numeric_TarifCalc4.Value * form.numeric_DoliaCalc4.Value : 0)
+                                                + (form.numeric_TrydCalc5.Enabled ? form.numeric_TrydCalc5.Value * form.numeric_TarifCalc5.Value * form.numeric_DoliaCalc5.Value : 0)
+                                                + (form.numeric_TrydCalc6.Enabled ? form.numeric_TrydCalc6.Value * form.numeric_TarifCalc6.Value * form.numeric_DoliaCalc6.Value : 0)
+                                                + (form.numeric_TrydCalc7.Enabled ? form.numeric_TrydCalc7.Value * form.numeric_TarifCalc7.Value * form.numeric_DoliaCalc7.Value : 0)
                                                 ) / trydSredOtsenka;
                 // Rounded to 2 places before the coefficient lookup, so the coefficient is chosen
                 // from the rounded rate, and the same rounded value goes to the Excel sheet.

@@ -167,8 +167,8 @@ namespace SOLRELIA
 
             int countLine = 0;
 
-            // An item is written only when it is ticked and both its work and position are chosen.
-            // DeleteRows, however, checks only the tick.
+            // An item is written only when it is ticked and both its work and position are chosen;
+            // DeleteRows removes the rows of every other item.
             if (frm.checkBox_Calc1.Checked && frm.cmb_Calc1.Text != "" && frm.cmb_DolzhCalc1.Text != "")
             {
 
@@ -378,25 +378,25 @@ namespace SOLRELIA
             if(frm.checkBox_YSN.Checked == false && frm.checkBox_NDS.Checked == false)
                 wsheet.Range["A39:K39"].Delete();
 
-            if (frm.checkBox_Calc7.Checked == false)
+            if (!(frm.checkBox_Calc7.Checked && frm.cmb_Calc7.Text != "" && frm.cmb_DolzhCalc7.Text != ""))
                 wsheet.Range["A33:K35"].Delete();
 
-            if (frm.checkBox_Calc6.Checked == false)
+            if (!(frm.checkBox_Calc6.Checked && frm.cmb_Calc6.Text != "" && frm.cmb_DolzhCalc6.Text != ""))
                 wsheet.Range["A30:K32"].Delete();
 
-            if (frm.checkBox_Calc5.Checked == false)
+            if (!(frm.checkBox_Calc5.Checked && frm.cmb_Calc5.Text != "" && frm.cmb_DolzhCalc5.Text != ""))
                 wsheet.Range["A27:K29"].Delete();
 
-            if (frm.checkBox_Calc4.Checked == false)
+            if (!(frm.checkBox_Calc4.Checked && frm.cmb_Calc4.Text != "" && frm.cmb_DolzhCalc4.Text != ""))
                 wsheet.Range["A24:K26"].Delete();
 
-            if (frm.checkBox_Calc3.Checked == false)
+            if (!(frm.checkBox_Calc3.Checked && frm.cmb_Calc3.Text != "" && frm.cmb_DolzhCalc3.Text != ""))
                 wsheet.Range["A21:K23"].Delete();
 
-            if (frm.checkBox_Calc2.Checked == false)
+            if (!(frm.checkBox_Calc2.Checked && frm.cmb_Calc2.Text != "" && frm.cmb_DolzhCalc2.Text != ""))
                 wsheet.Range["A18:K20"].Delete();
 
-            if (frm.checkBox_Calc1.Checked == false)
+            if (!(frm.checkBox_Calc1.Checked && frm.cmb_Calc1.Text != "" && frm.cmb_DolzhCalc1.Text != ""))
                 wsheet.Range["A15:K17"].Delete();
         }
 
