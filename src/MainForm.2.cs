@@ -437,8 +437,8 @@ namespace SOLRELIA
 
                     if (workbook.Sheets.Count > 1)
                     {
-                        // In this branch the loop starts at the second sheet.
-                        for (int i = 2; i <= workbook.Sheets.Count; i++)
+                        // As in the branch above, every sheet is read, the first one included.
+                        for (int i = 1; i <= workbook.Sheets.Count; i++)
                         {
                             worksheet = workbook.Worksheets[i];
 

@@ -47,6 +47,7 @@ namespace SOLRELIA
                     int rows = rnge.Rows.Count;
                     int columns = rnge.Columns.Count;
                     comboBox5.Items.Clear();
+                    zakazchik.array.Clear();
                     // Row 1 is a header. Rows with an empty first cell are skipped.
                     for (int i = 2; i <= rows; i++)
                     {
@@ -62,8 +63,7 @@ namespace SOLRELIA
                             zakazchik.CreateArrayZakaz(nazvanie,plan,uchastok,org,ogrlist,norm,tel);
                         }
                     }
-                    // The list shows every entry in zakazchik.array, which is not cleared here,
-                    // not only the rows read just now.
+                    // zakazchik.array is cleared above, so the list shows the rows read just now.
                     for (int i = 0; i < zakazchik.array.Count; i++)
                     {
                         comboBox5.Items.Add(zakazchik.array[i].nazvanie);
@@ -102,13 +102,14 @@ namespace SOLRELIA
                     int rowsRazr = rnge.Rows.Count;
                     int columnsRazr = rnge.Columns.Count;
                     rabotRazr.Clear();
+                    foreach (ComboBox cmb in panel31.Controls.OfType<ComboBox>()) cmb.Items.Clear();
                     for (int i = 2; i <= rowsRazr; i++)
                     {
                         if ((rnge.Cells[i, 1] as Excel.Range).Value2 != null && (rnge.Cells[i, 2] as Excel.Range).Value2 != null)
                         {
                             rabotRazr.Add(Convert.ToString((rnge.Cells[i, 1] as Excel.Range).Value2), Convert.ToDouble((rnge.Cells[i, 2] as Excel.Range).Value2));
-                            // Each grade name is added to every combo box in panel31 without
-                            // clearing it first.
+                            // Each grade name is added to every combo box in panel31, emptied
+                            // above.
                             foreach (ComboBox cmb in panel31.Controls.OfType<ComboBox>())
                             {
                                 cmb.Items.Add(Convert.ToString((rnge.Cells[i, 1] as Excel.Range).Value2));
@@ -139,8 +140,9 @@ namespace SOLRELIA
                     int rowsObsled = rnge.Rows.Count;
                     int columnsObsled = rnge.Columns.Count;
                     // Ten prices come from column 5, rows 38–40, 42–44, 46 and 48–50. The other
-                    // rows in that span are skipped. List positions follow this order, and nothing
-                    // here clears betonIsput first, so a repeated load appends.
+                    // rows in that span are skipped. List positions follow this order; betonIsput
+                    // is cleared first, so a repeated load replaces the prices.
+                    betonIsput.Clear();
                     betonIsput.Add(Convert.ToDouble((rnge.Cells[38, 5] as Excel.Range).Value2));
                     betonIsput.Add(Convert.ToDouble((rnge.Cells[39, 5] as Excel.Range).Value2));
                     betonIsput.Add(Convert.ToDouble((rnge.Cells[40, 5] as Excel.Range).Value2));
