@@ -774,9 +774,14 @@ namespace SOLRELIA
             {
                 return;
             }
-            // Text that is not a whole non-negative number within the uint range makes
-            // Convert.ToUInt32 throw.
-            uint num = Convert.ToUInt32(textBox9.Text);
+            // Text that is not a whole non-negative number within the uint range, such as pasted
+            // letters, or a count that runs past the picker's last date, also leaves them as they
+            // were.
+            uint num;
+            if (!uint.TryParse(textBox9.Text, out num) || num > (dateTimePicker2.MaxDate - dateTimePicker1.Value).TotalDays)
+            {
+                return;
+            }
             // The end date keeps the time of day of dateTimePicker1. Only the date parts are
             // compared below.
             dateTimePicker2.Value = dateTimePicker1.Value.AddDays(num);
