@@ -126,7 +126,7 @@ namespace SOLRELIA
              }
             catch
             {
-
+                MessageBox.Show("Ошибка сохранения", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -725,6 +725,7 @@ namespace SOLRELIA
                 WindowState = FormWindowState.Maximized;
                 FirstLoad();
             }
+            programSettings.Dispose();
         }
 
         /// <summary>
@@ -752,6 +753,7 @@ namespace SOLRELIA
                 WindowState = FormWindowState.Maximized;
                 FirstLoad();
             }
+            act.Dispose();
         }
 
         #endregion
