@@ -29,9 +29,9 @@ namespace SOLRELIA
                     DialogResult r = MessageBox.Show("Доступна новая версия программы (" + remoteVersion + ")!" + Environment.NewLine + "Установить? ", "Проверка обновления", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (r == DialogResult.Yes)
                     {
-                        // The updater path is resolved against the current working directory, not
-                        // the executable's folder.
-                        string path = Directory.GetCurrentDirectory() + @"\" + Properties.Settings.Default.Updater_Adres;
+                        // The updater path is resolved against the executable's folder, whatever
+                        // the working directory.
+                        string path = Application.StartupPath + @"\" + Properties.Settings.Default.Updater_Adres;
                         System.Diagnostics.Process.Start(path);
                         // The program exits right after starting the updater, presumably so the
                         // updater can replace its files.
