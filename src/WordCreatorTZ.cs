@@ -44,8 +44,12 @@ namespace SOLRELIA
                 // Resources\TexZad.docx only when the process runs from the folder that holds
                 // Resources.
                 string file = System.IO.Directory.GetCurrentDirectory() + @"\Resources\" + "TexZad.docx";
-                // Only the first call, or the first call after a failure, starts a new Word
-                // process.
+                // Word or the result document may have been closed by the user since the last
+                // call; a reference that no longer answers is dropped and made anew below.
+                try { bool shown = wordApp != null && wordApp.Visible; } catch { wordApp = null; wordTZ = null; }
+                try { string name = wordTZ?.FullName; } catch { wordTZ = null; }
+                // Only the first call, the first call after a failure, or one after Word was
+                // closed starts a new Word process.
                 if (wordApp == null)
                 {
                     wordApp = new Application();
@@ -420,7 +424,7 @@ namespace SOLRELIA
         
         /// <summary>
         /// Only enabled combo boxes in panel16 count. A system that no enabled box names never gets
-        /// "Да", and its placeholder keeps its braces when the section is on.
+        /// "Да" and reads "Нет".
         /// </summary>
         private void CheckCalcTZ(Document wordDocument)
         {
@@ -444,6 +448,10 @@ namespace SOLRELIA
                         }
                     }
                 }
+                // A system that no enabled box names is not calculated.
+                ReplaceWordStub("водопроводКальк", "Нет", wordDocument);
+                ReplaceWordStub("электроКальк", "Нет", wordDocument);
+                ReplaceWordStub("отоплениеКальк", "Нет", wordDocument);
             }
             else
             {

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.InteropServices;
 using NPOI.XWPF.UserModel;
 
 namespace Microsoft.Office.Interop.Word
@@ -99,18 +100,32 @@ namespace Microsoft.Office.Interop.Word
         internal readonly Documents Owner;
         internal XWPFDocument Doc;
         internal readonly string Path;
+        private readonly string fullName;
 
         internal Document(Documents owner, XWPFDocument doc, string path, string fullName)
         {
             Owner = owner;
             Doc = doc;
             Path = path;
-            FullName = fullName;
+            this.fullName = fullName;
         }
 
-        public string FullName { get; }
+        public string FullName
+        {
+            get { CheckOpen(); return fullName; }
+        }
 
-        public Range Content => new Range(this);
+        public Range Content
+        {
+            get { CheckOpen(); return new Range(this); }
+        }
+
+        /// <summary>As in Word, a document that has been closed no longer answers.</summary>
+        private void CheckOpen()
+        {
+            if (!Owner.OpenDocuments.Contains(this))
+                throw new COMException("The object invoked has disconnected from its clients.", unchecked((int)0x80010108));
+        }
 
         /// <summary>Closes the document; only with SaveChanges true is it written back to its file.</summary>
         public void Close(object SaveChanges = null, object OriginalFormat = null, object RouteDocument = null)
