@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
@@ -44,6 +45,22 @@ namespace SOLRELIA.Tests
             Assert.Contains("Инженер I категории", Ui.Run(f => f.cmb_DolzhCalc1.Items.Cast<string>().ToArray()));
             Assert.Contains("Обследование системы водопровода", Ui.Run(f => f.cmb_Calc7.Items.Cast<string>().ToArray()));
             Assert.Equal($"На {DateTime.Now.Year} год", Ui.Run(f => f.label_index1.Text));
+
+            // Another program holds the template, so it is opened shared; every sheet is still read,
+            // and reading them again replaces what the first reading filled in.
+            MainForm second = null;
+            string error = null;
+            using (File.Open(Path.Combine("Resources", "Template.xls"), FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                Ui.AnswerDialog<Form>(f => second = new MainForm(), box => { error = box.Text; box.DialogResult = DialogResult.OK; });
+                Assert.Equal(1, Ui.Run(f => second.templateSheetNumber));
+                Ui.AnswerDialog<Form>(f => second.ExcelTemplateOpen(), box => { error = box.Text; box.DialogResult = DialogResult.OK; });
+            }
+            Assert.Null(error);
+            Assert.Equal(10, Ui.Run(f => second.betonIsput.Count));
+            Assert.Equal(customers, Ui.Run(f => second.comboBox5.Items.Cast<string>().ToArray()));
+            Assert.Equal(Ui.Run(f => f.cmb_DolzhCalc1.Items.Cast<string>().ToArray()), Ui.Run(f => second.cmb_DolzhCalc1.Items.Cast<string>().ToArray()));
+            Ui.Run(f => second.Dispose());
         }
 
         [Fact]
@@ -81,9 +98,11 @@ namespace SOLRELIA.Tests
         [Fact]
         public void CalculationExport_WritesTheTickedWorkAndItsCost()
         {
-            Ui.Run(f => { Estimate(f); f.checkBox87.Checked = true; f.cmb_Calc1.SelectedIndex = 0; });
+            Ui.Run(f => { Estimate(f); f.checkBox87.Checked = true; f.cmb_Calc1.SelectedIndex = 0; f.checkBox_Calc2.Checked = f.checkBox_Calc3.Checked = true; });
             Ui.Settle();
-            Ui.Run(f => f.numeric_TrydCalc1.Value = 10);
+            // Item 2 keeps its labour once unticked, item 3 is ticked with no work chosen: neither
+            // weighs in the rate nor leaves rows in the sheet.
+            Ui.Run(f => { f.numeric_TrydCalc1.Value = 10; f.numeric_TrydCalc2.Value = 4; f.checkBox_Calc2.Checked = false; });
             Ui.Settle();
             double b14 = Ui.Run(f => f.B14);
             // Grade 14 of "Инженер I категории" gives the coefficient 2.56 in the sample Тарифы sheet.
@@ -96,7 +115,7 @@ namespace SOLRELIA.Tests
             Assert.Equal("Инженер I категории", Ui.Cell(sheet, "I15"));
             Assert.Equal("п.1", Ui.Cell(sheet, "G18"));
             Assert.Equal(Math.Round(cost, 2).ToString("#0.#0"), Ui.Cell(sheet, "I18"));
-            Ui.Run(f => { f.checkBox_Calc1.Checked = false; f.cmb_Calc1.SelectedIndex = -1; f.checkBox87.Checked = false; });
+            Ui.Run(f => { f.checkBox_Calc1.Checked = f.checkBox_Calc3.Checked = false; f.numeric_TrydCalc2.Value = 0; f.cmb_Calc1.SelectedIndex = -1; f.checkBox87.Checked = false; });
         }
 
         [Fact]
@@ -110,15 +129,30 @@ namespace SOLRELIA.Tests
                 f.checkBox41.Checked = true;
                 f.checkBox30.Checked = true;
                 f.checkBox24.Checked = false;
+                f.checkBox87.Checked = true;
+                f.cmb_Calc1.SelectedIndex = 0;
             });
             Ui.Settle();
-            string text = Ui.Text(Ui.Export("Документ*.docx", f => f.button_TexZadanie.PerformClick()));
+            string file = Ui.Export("Документ*.docx", f => f.button_TexZadanie.PerformClick());
+            string text = Ui.Text(file);
             Assert.Contains("АО «Городские сети»", text);
             Assert.Contains("Фундаменты|Да|Нет|Нет|Нет", text);
             Assert.Contains("Стены / планы этажей|Нет|Нет|Нет|Нет", text);
             Assert.Contains("Категория сложности|1|||", text);
             Assert.DoesNotContain("Сбор}", text);
             Assert.DoesNotContain("Обмер}", text);
+            Assert.Contains("водопровод — Да; электроснабжение — Нет; отопление — Нет", text);
+
+            // The user closes the document made; the next run makes a new one.
+            object creator = Ui.Run(f => typeof(MainForm).GetField("wordCreator", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+            Ui.Run(f => ((Microsoft.Office.Interop.Word.Document)creator.GetType().GetField("wordTZ", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(creator)).Close());
+            string error = null;
+            Ui.AnswerDialog<Form>(f => Ui.Call(creator, "StartWordCreatorTZ"), box => { error = box.Text; box.DialogResult = DialogResult.OK; });
+            Assert.Null(error);
+            FileInfo again = new DirectoryInfo(Path.GetTempPath()).GetFiles("Документ*.docx").OrderByDescending(d => d.LastWriteTime).First();
+            Assert.NotEqual(Path.GetFileName(file), again.Name);
+            Assert.Contains("АО «Городские сети»", Ui.Text(again.FullName));
+            Ui.Run(f => { f.checkBox_Calc1.Checked = false; f.cmb_Calc1.SelectedIndex = -1; f.checkBox87.Checked = false; });
         }
 
         [Fact]
@@ -239,6 +273,11 @@ namespace SOLRELIA.Tests
                 Ui.Raise(f.dateTimePicker2, "OnCloseUp");
                 Assert.Equal("3", f.textBox9.Text);
                 Assert.Equal("1", f.textBox11.Text);
+                // Pasted letters and a count past the last date leave the end date as it was.
+                f.textBox9.Text = "3д";
+                f.textBox9.Text = "99999999";
+                Assert.Equal(new DateTime(2026, 12, 14), f.dateTimePicker2.Value.Date);
+                f.textBox9.Text = "14";
             });
         }
 
@@ -276,6 +315,43 @@ namespace SOLRELIA.Tests
             Ui.AnswerDialog<Form>(f => closing.Close(), box => { caption = box.Text; box.DialogResult = DialogResult.No; });
             Assert.Equal("Сохранение сметы", caption);
             Assert.True(Ui.Run(f => closing.IsDisposed));
+
+            // A loaded file that can no longer be written: Yes to saving it is answered with an error.
+            MainForm failing = Ui.Run(f => new MainForm());
+            Ui.Run(f =>
+            {
+                failing.Show();
+                typeof(MainForm).GetField("SettingsLoaded", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(failing, true);
+                typeof(MainForm).GetField("tempPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(failing, Path.Combine(Path.GetTempPath(), "solrelia-removed", "smeta.ini"));
+                failing.numericUpDown39.Value += 1;
+            });
+            string error = null;
+            System.Windows.Forms.Timer second = null;
+            try
+            {
+                Ui.AnswerDialog<Form>(f => failing.Close(), box =>
+                {
+                    second = new System.Windows.Forms.Timer { Interval = 100 };
+                    second.Tick += (s, e) =>
+                    {
+                        Form next = Application.OpenForms.OfType<Form>().FirstOrDefault(d => d != box && d.Visible && d.Modal);
+                        if (next == null)
+                            return;
+                        second.Stop();
+                        error = next.Text;
+                        next.DialogResult = DialogResult.OK;
+                    };
+                    second.Start();
+                    box.DialogResult = DialogResult.Yes;
+                });
+            }
+            finally
+            {
+                Ui.Run(f => second?.Stop());
+                Properties.Settings.Default.Reset();
+            }
+            Assert.Equal("Ошибка", error);
+            Assert.True(Ui.Run(f => failing.IsDisposed));
         }
     }
 }
