@@ -189,8 +189,8 @@ namespace SOLRELIA
             dateTimePicker1.Value = DateTime.Now.Date;
             textBox9.Text = "14";
 
-            // The path depends on the process working directory, not on the executable's folder.
-            filePath = Directory.GetCurrentDirectory() + "\\Resources\\Template.xls";
+            // The path depends on the program's own folder, not on the process working directory.
+            filePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Resources\\Template.xls";
             // FirstLoad runs before Start_Event, so setting values from the saved settings fires
             // no recalculation.
             FirstLoad();

@@ -40,10 +40,9 @@ namespace SOLRELIA
             {
                 // заполняем шаблон
                 frm = (MainForm)System.Windows.Forms.Application.OpenForms["MainForm"];
-                // The template path depends on the current working directory, so it resolves to
-                // Resources\TexZad.docx only when the process runs from the folder that holds
-                // Resources.
-                string file = System.IO.Directory.GetCurrentDirectory() + @"\Resources\" + "TexZad.docx";
+                // The template path depends on the program's own folder, so it resolves to
+                // Resources\TexZad.docx whatever the working directory.
+                string file = System.IO.Path.GetDirectoryName(typeof(WordCreatorTZ).Assembly.Location) + @"\Resources\" + "TexZad.docx";
                 // Word or the result document may have been closed by the user since the last
                 // call; a reference that no longer answers is dropped and made anew below.
                 try { bool shown = wordApp != null && wordApp.Visible; } catch { wordApp = null; wordTZ = null; }
