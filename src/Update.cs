@@ -31,7 +31,7 @@ namespace SOLRELIA
                     {
                         // The updater path is resolved against the executable's folder, whatever
                         // the working directory.
-                        string path = Path.GetDirectoryName(typeof(Update).Assembly.Location) + @"\" + Properties.Settings.Default.Updater_Adres;
+                        string path = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\" + Properties.Settings.Default.Updater_Adres;
                         System.Diagnostics.Process.Start(path);
                         // The program exits right after starting the updater, presumably so the
                         // updater can replace its files.

@@ -42,7 +42,7 @@ namespace SOLRELIA
                 frm = (MainForm)System.Windows.Forms.Application.OpenForms["MainForm"];
                 // The template path depends on the program's own folder, so it resolves to
                 // Resources\TexZad.docx whatever the working directory.
-                string file = System.IO.Path.GetDirectoryName(typeof(WordCreatorTZ).Assembly.Location) + @"\Resources\" + "TexZad.docx";
+                string file = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\Resources\" + "TexZad.docx";
                 // Word or the result document may have been closed by the user since the last
                 // call; a reference that no longer answers is dropped and made anew below.
                 try { bool shown = wordApp != null && wordApp.Visible; } catch { wordApp = null; wordTZ = null; }
