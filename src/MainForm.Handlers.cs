@@ -109,58 +109,13 @@ namespace SOLRELIA
         {
             if ((sender as RadioButton).Checked)
             {
-                NumericUpDown numericUpDown = num_Obmer1;
-                NumericUpDown numericUpDown2 = num_Obmer2;
-                NumericUpDown numericUpDown3 = num_Obmer3;
-                NumericUpDown numericUpDown4 = num_Obmer4;
-                NumericUpDown numericUpDown5 = num_Obmer5;
-                NumericUpDown numericUpDown6 = num_Obmer6;
-                NumericUpDown numericUpDown7 = num_Obmer7;
-                NumericUpDown numericUpDown8 = num_Obmer8;
-                bool visible;
-                num_Obmer9.Visible = (visible = true);
-                bool visible2;
-                numericUpDown8.Visible = (visible2 = visible);
-                bool visible3;
-                numericUpDown7.Visible = (visible3 = visible2);
-                bool visible4;
-                numericUpDown6.Visible = (visible4 = visible3);
-                bool visible5;
-                numericUpDown5.Visible = (visible5 = visible4);
-                bool visible6;
-                numericUpDown4.Visible = (visible6 = visible5);
-                bool visible7;
-                numericUpDown3.Visible = (visible7 = visible6);
-                bool visible8;
-                numericUpDown2.Visible = (visible8 = visible7);
-                numericUpDown.Visible = visible8;
+                num_Obmer1.Visible = num_Obmer2.Visible = num_Obmer3.Visible = num_Obmer4.Visible = num_Obmer5.Visible =
+                    num_Obmer6.Visible = num_Obmer7.Visible = num_Obmer8.Visible = num_Obmer9.Visible = true;
             }
             else
             {
-                NumericUpDown numericUpDown9 = num_Obmer1;
-                NumericUpDown numericUpDown10 = num_Obmer2;
-                NumericUpDown numericUpDown11 = num_Obmer3;
-                NumericUpDown numericUpDown12 = num_Obmer4;
-                NumericUpDown numericUpDown13 = num_Obmer5;
-                NumericUpDown numericUpDown14 = num_Obmer6;
-                NumericUpDown numericUpDown15 = num_Obmer7;
-                NumericUpDown numericUpDown16 = num_Obmer8;
-                bool visible = (num_Obmer9.Visible = false);
-                bool visible2;
-                numericUpDown16.Visible = (visible2 = visible);
-                bool visible3;
-                numericUpDown15.Visible = (visible3 = visible2);
-                bool visible4;
-                numericUpDown14.Visible = (visible4 = visible3);
-                bool visible5;
-                numericUpDown13.Visible = (visible5 = visible4);
-                bool visible6;
-                numericUpDown12.Visible = (visible6 = visible5);
-                bool visible7;
-                numericUpDown11.Visible = (visible7 = visible6);
-                bool visible8;
-                numericUpDown10.Visible = (visible8 = visible7);
-                numericUpDown9.Visible = visible8;
+                num_Obmer1.Visible = num_Obmer2.Visible = num_Obmer3.Visible = num_Obmer4.Visible = num_Obmer5.Visible =
+                    num_Obmer6.Visible = num_Obmer7.Visible = num_Obmer8.Visible = num_Obmer9.Visible = false;
             }
         }
 
@@ -172,58 +127,13 @@ namespace SOLRELIA
         {
             if ((sender as RadioButton).Checked)
             {
-                NumericUpDown numericUpDown = num_Obsled1;
-                NumericUpDown numericUpDown2 = num_Obsled2;
-                NumericUpDown numericUpDown3 = num_Obsled3;
-                NumericUpDown numericUpDown4 = num_Obsled4;
-                NumericUpDown numericUpDown5 = num_Obsled9;
-                NumericUpDown numericUpDown6 = num_Obsled5;
-                NumericUpDown numericUpDown7 = num_Obsled6;
-                NumericUpDown numericUpDown8 = num_Obsled7;
-                bool visible;
-                num_Obsled8.Visible = (visible = true);
-                bool visible2;
-                numericUpDown8.Visible = (visible2 = visible);
-                bool visible3;
-                numericUpDown7.Visible = (visible3 = visible2);
-                bool visible4;
-                numericUpDown6.Visible = (visible4 = visible3);
-                bool visible5;
-                numericUpDown5.Visible = (visible5 = visible4);
-                bool visible6;
-                numericUpDown4.Visible = (visible6 = visible5);
-                bool visible7;
-                numericUpDown3.Visible = (visible7 = visible6);
-                bool visible8;
-                numericUpDown2.Visible = (visible8 = visible7);
-                numericUpDown.Visible = visible8;
+                num_Obsled1.Visible = num_Obsled2.Visible = num_Obsled3.Visible = num_Obsled4.Visible = num_Obsled9.Visible =
+                    num_Obsled5.Visible = num_Obsled6.Visible = num_Obsled7.Visible = num_Obsled8.Visible = true;
             }
             else
             {
-                NumericUpDown numericUpDown9 = num_Obsled1;
-                NumericUpDown numericUpDown10 = num_Obsled2;
-                NumericUpDown numericUpDown11 = num_Obsled3;
-                NumericUpDown numericUpDown12 = num_Obsled4;
-                NumericUpDown numericUpDown13 = num_Obsled9;
-                NumericUpDown numericUpDown14 = num_Obsled5;
-                NumericUpDown numericUpDown15 = num_Obsled6;
-                NumericUpDown numericUpDown16 = num_Obsled7;
-                bool visible = (num_Obsled8.Visible = false);
-                bool visible2;
-                numericUpDown16.Visible = (visible2 = visible);
-                bool visible3;
-                numericUpDown15.Visible = (visible3 = visible2);
-                bool visible4;
-                numericUpDown14.Visible = (visible4 = visible3);
-                bool visible5;
-                numericUpDown13.Visible = (visible5 = visible4);
-                bool visible6;
-                numericUpDown12.Visible = (visible6 = visible5);
-                bool visible7;
-                numericUpDown11.Visible = (visible7 = visible6);
-                bool visible8;
-                numericUpDown10.Visible = (visible8 = visible7);
-                numericUpDown9.Visible = visible8;
+                num_Obsled1.Visible = num_Obsled2.Visible = num_Obsled3.Visible = num_Obsled4.Visible = num_Obsled9.Visible =
+                    num_Obsled5.Visible = num_Obsled6.Visible = num_Obsled7.Visible = num_Obsled8.Visible = false;
             }
         }
 
@@ -234,58 +144,13 @@ namespace SOLRELIA
         {
             if ((sender as RadioButton).Checked)
             {
-                NumericUpDown numericUpDown = num_Teh1;
-                NumericUpDown numericUpDown2 = num_Teh2;
-                NumericUpDown numericUpDown3 = num_Teh3;
-                NumericUpDown numericUpDown4 = num_Teh4;
-                NumericUpDown numericUpDown5 = num_Teh9;
-                NumericUpDown numericUpDown6 = num_Teh5;
-                NumericUpDown numericUpDown7 = num_Teh6;
-                NumericUpDown numericUpDown8 = num_Teh7;
-                bool visible;
-                num_Teh8.Visible = (visible = true);
-                bool visible2;
-                numericUpDown8.Visible = (visible2 = visible);
-                bool visible3;
-                numericUpDown7.Visible = (visible3 = visible2);
-                bool visible4;
-                numericUpDown6.Visible = (visible4 = visible3);
-                bool visible5;
-                numericUpDown5.Visible = (visible5 = visible4);
-                bool visible6;
-                numericUpDown4.Visible = (visible6 = visible5);
-                bool visible7;
-                numericUpDown3.Visible = (visible7 = visible6);
-                bool visible8;
-                numericUpDown2.Visible = (visible8 = visible7);
-                numericUpDown.Visible = visible8;
+                num_Teh1.Visible = num_Teh2.Visible = num_Teh3.Visible = num_Teh4.Visible = num_Teh9.Visible =
+                    num_Teh5.Visible = num_Teh6.Visible = num_Teh7.Visible = num_Teh8.Visible = true;
             }
             else
             {
-                NumericUpDown numericUpDown9 = num_Teh1;
-                NumericUpDown numericUpDown10 = num_Teh2;
-                NumericUpDown numericUpDown11 = num_Teh3;
-                NumericUpDown numericUpDown12 = num_Teh4;
-                NumericUpDown numericUpDown13 = num_Teh9;
-                NumericUpDown numericUpDown14 = num_Teh5;
-                NumericUpDown numericUpDown15 = num_Teh6;
-                NumericUpDown numericUpDown16 = num_Teh7;
-                bool visible = (num_Teh8.Visible = false);
-                bool visible2;
-                numericUpDown16.Visible = (visible2 = visible);
-                bool visible3;
-                numericUpDown15.Visible = (visible3 = visible2);
-                bool visible4;
-                numericUpDown14.Visible = (visible4 = visible3);
-                bool visible5;
-                numericUpDown13.Visible = (visible5 = visible4);
-                bool visible6;
-                numericUpDown12.Visible = (visible6 = visible5);
-                bool visible7;
-                numericUpDown11.Visible = (visible7 = visible6);
-                bool visible8;
-                numericUpDown10.Visible = (visible8 = visible7);
-                numericUpDown9.Visible = visible8;
+                num_Teh1.Visible = num_Teh2.Visible = num_Teh3.Visible = num_Teh4.Visible = num_Teh9.Visible =
+                    num_Teh5.Visible = num_Teh6.Visible = num_Teh7.Visible = num_Teh8.Visible = false;
             }
         }
 
@@ -487,58 +352,10 @@ namespace SOLRELIA
         /// </summary>
         private void radioButton12_CheckedChanged(object sender, EventArgs e)
         {
-            NumericUpDown numericUpDown = num_konstr1;
-            NumericUpDown numericUpDown2 = num_konstr2;
-            NumericUpDown numericUpDown3 = num_konstr3;
-            NumericUpDown numericUpDown4 = num_konstr4;
-            decimal value;
-            num_konstr5.Value = (value = 1m);
-            decimal value2;
-            numericUpDown4.Value = (value2 = value);
-            decimal value3;
-            numericUpDown3.Value = (value3 = value2);
-            decimal value4;
-            numericUpDown2.Value = (value4 = value3);
-            numericUpDown.Value = value4;
-            NumericUpDown numericUpDown5 = num_konstr6;
-            NumericUpDown numericUpDown6 = num_konstr7;
-            NumericUpDown numericUpDown7 = num_konstr8;
-            NumericUpDown numericUpDown8 = num_konstr9;
-            num_konstr10.Value = (value = 1m);
-            decimal value5;
-            numericUpDown8.Value = (value5 = value);
-            decimal value6;
-            numericUpDown7.Value = (value6 = value5);
-            decimal value7;
-            numericUpDown6.Value = (value7 = value6);
-            numericUpDown5.Value = value7;
-            NumericUpDown numericUpDown9 = num_konstr11;
-            NumericUpDown numericUpDown10 = num_konstr12;
-            NumericUpDown numericUpDown11 = num_konstr13;
-            NumericUpDown numericUpDown12 = num_konstr14;
-            num_konstr15.Value = (value = 1m);
-            decimal value8;
-            numericUpDown12.Value = (value8 = value);
-            decimal value9;
-            numericUpDown11.Value = (value9 = value8);
-            decimal value10;
-            numericUpDown10.Value = (value10 = value9);
-            numericUpDown9.Value = value10;
-            NumericUpDown numericUpDown13 = num_konstr16;
-            NumericUpDown numericUpDown14 = num_konstr17;
-            NumericUpDown numericUpDown15 = num_konstr18;
-            NumericUpDown numericUpDown16 = num_konstr19;
-            NumericUpDown numericUpDown17 = num_konstr20;
-            num_konstr21.Value = (value = 1m);
-            decimal value11;
-            numericUpDown17.Value = (value11 = value);
-            decimal value12;
-            numericUpDown16.Value = (value12 = value11);
-            decimal value13;
-            numericUpDown15.Value = (value13 = value12);
-            decimal value14;
-            numericUpDown14.Value = (value14 = value13);
-            numericUpDown13.Value = value14;
+            num_konstr1.Value = num_konstr2.Value = num_konstr3.Value = num_konstr4.Value = num_konstr5.Value = 1m;
+            num_konstr6.Value = num_konstr7.Value = num_konstr8.Value = num_konstr9.Value = num_konstr10.Value = 1m;
+            num_konstr11.Value = num_konstr12.Value = num_konstr13.Value = num_konstr14.Value = num_konstr15.Value = 1m;
+            num_konstr16.Value = num_konstr17.Value = num_konstr18.Value = num_konstr19.Value = num_konstr20.Value = num_konstr21.Value = 1m;
         }
 
         /// <summary>
@@ -547,79 +364,18 @@ namespace SOLRELIA
         /// </summary>
         private void radioButton9_CheckedChanged(object sender, EventArgs e)
         {
-            NumericUpDown numericUpDown = num_konstr1;
-            NumericUpDown numericUpDown2 = num_konstr2;
-            NumericUpDown numericUpDown3 = num_konstr3;
-            NumericUpDown numericUpDown4 = num_konstr4;
-            NumericUpDown numericUpDown5 = num_konstr5;
-            decimal value;
-            decimal value2 = (value = 2m);
-            numericUpDown5.Value = value2;
-            decimal value3;
-            numericUpDown4.Value = (value3 = value);
-            decimal value4;
-            numericUpDown3.Value = (value4 = value3);
-            decimal value5;
-            numericUpDown2.Value = (value5 = value4);
-            numericUpDown.Value = value5;
-            NumericUpDown numericUpDown6 = num_konstr6;
-            NumericUpDown numericUpDown7 = num_konstr7;
-            NumericUpDown numericUpDown8 = num_konstr8;
-            NumericUpDown numericUpDown9 = num_konstr9;
-            NumericUpDown numericUpDown10 = num_konstr10;
-            value = (value2 = 2m);
-            decimal value6;
-            numericUpDown10.Value = (value6 = value2);
-            decimal value7;
-            numericUpDown9.Value = (value7 = value6);
-            decimal value8;
-            numericUpDown8.Value = (value8 = value7);
-            decimal value9;
-            numericUpDown7.Value = (value9 = value8);
-            numericUpDown6.Value = value9;
-            NumericUpDown numericUpDown11 = num_konstr11;
-            NumericUpDown numericUpDown12 = num_konstr12;
-            NumericUpDown numericUpDown13 = num_konstr13;
-            NumericUpDown numericUpDown14 = num_konstr14;
-            NumericUpDown numericUpDown15 = num_konstr15;
-            value2 = (value = 2m);
-            decimal value10;
-            numericUpDown15.Value = (value10 = value);
-            decimal value11;
-            numericUpDown14.Value = (value11 = value10);
-            decimal value12;
-            numericUpDown13.Value = (value12 = value11);
-            decimal value13;
-            numericUpDown12.Value = (value13 = value12);
-            numericUpDown11.Value = value13;
-            NumericUpDown numericUpDown16 = num_konstr16;
-            NumericUpDown numericUpDown17 = num_konstr17;
-            NumericUpDown numericUpDown18 = num_konstr18;
-            NumericUpDown numericUpDown19 = num_konstr19;
-            NumericUpDown numericUpDown20 = num_konstr20;
-            NumericUpDown numericUpDown21 = num_konstr21;
-            value2 = (value = (value10 = 2m));
-            decimal value14;
-            numericUpDown21.Value = (value14 = value10);
-            decimal value15;
-            numericUpDown20.Value = (value15 = value14);
-            decimal value16;
-            numericUpDown19.Value = (value16 = value15);
-            decimal value17;
-            numericUpDown18.Value = (value17 = value16);
-            decimal value18;
-            numericUpDown17.Value = (value18 = value17);
-            numericUpDown16.Value = value18;
+            num_konstr1.Value = num_konstr2.Value = num_konstr3.Value = num_konstr4.Value = num_konstr5.Value = 2m;
+            num_konstr6.Value = num_konstr7.Value = num_konstr8.Value = num_konstr9.Value = num_konstr10.Value = 2m;
+            num_konstr11.Value = num_konstr12.Value = num_konstr13.Value = num_konstr14.Value = num_konstr15.Value = 2m;
+            num_konstr16.Value = num_konstr17.Value = num_konstr18.Value = num_konstr19.Value = num_konstr20.Value = num_konstr21.Value = 2m;
         }
 
         /// <summary>
-        /// Only the digits and Backspace pass. '/' and ':' are the characters on either side of
-        /// '0'–'9', so the test keeps exactly the ten digits.
+        /// Only the digits and Backspace pass.
         /// </summary>
         private void textBox9_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char keyChar = e.KeyChar;
-            if ((e.KeyChar <= '/' || e.KeyChar >= ':') && keyChar != '\b')
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\b')
             {
                 e.Handled = true;
             }
@@ -654,9 +410,6 @@ namespace SOLRELIA
                 thread.Start();
             }
             catch
-            {
-            }
-            finally
             {
             }
         }
@@ -743,9 +496,6 @@ namespace SOLRELIA
             catch
             {
             }
-            finally
-            {
-            }
         }
 
         /// <summary>
@@ -777,32 +527,32 @@ namespace SOLRELIA
             // Text that is not a whole non-negative number within the uint range, such as pasted
             // letters, or a count that runs past the picker's last date, also leaves them as they
             // were.
-            uint num;
-            if (!uint.TryParse(textBox9.Text, out num) || num > (dateTimePicker2.MaxDate - dateTimePicker1.Value).TotalDays)
+            uint days;
+            if (!uint.TryParse(textBox9.Text, out days) || days > (dateTimePicker2.MaxDate - dateTimePicker1.Value).TotalDays)
             {
                 return;
             }
             // The end date keeps the time of day of dateTimePicker1. Only the date parts are
             // compared below.
-            dateTimePicker2.Value = dateTimePicker1.Value.AddDays(num);
+            dateTimePicker2.Value = dateTimePicker1.Value.AddDays(days);
             DateTime date = dateTimePicker1.Value.Date;
-            int num2 = 0;
+            int weekendDays = 0;
             // The start day itself is never counted. Each pass steps forward before testing, so
-            // exactly num days are looked at, and the last of them is the end date. With num equal
-            // to 0 the loop does not run and the result is 0.
+            // exactly that many days are looked at, and the last of them is the end date. With
+            // days equal to 0 the loop does not run and the result is 0.
             while (date != dateTimePicker2.Value.Date)
             {
                 date = date.AddDays(1.0);
                 if (date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday)
                 {
-                    num2++;
+                    weekendDays++;
                 }
             }
-            // num2 can't exceed num because at most num days are looked at, so the result never
-            // drops below zero. Example: start on a Friday with 10. The end is the Monday ten days
-            // later, and the days after that Friday take in two weekends, 4 days, so textBox11
-            // shows 6.
-            textBox11.Text = (num - num2).ToString();
+            // weekendDays can't exceed days because at most that many days are looked at, so the
+            // result never drops below zero. Example: start on a Friday with 10. The end is the
+            // Monday ten days later, and the days after that Friday take in two weekends, 4 days,
+            // so textBox11 shows 6.
+            textBox11.Text = (days - weekendDays).ToString();
         }
 
         private void textBox11_TextChanged(object sender, EventArgs e)
@@ -815,69 +565,10 @@ namespace SOLRELIA
         /// </summary>
         private void radioButton11_CheckedChanged(object sender, EventArgs e)
         {
-            NumericUpDown numericUpDown = num_konstr1;
-            NumericUpDown numericUpDown2 = num_konstr2;
-            NumericUpDown numericUpDown3 = num_konstr3;
-            NumericUpDown numericUpDown4 = num_konstr4;
-            NumericUpDown numericUpDown5 = num_konstr5;
-            decimal value;
-            decimal value2 = (value = 3m);
-            numericUpDown5.Value = value2;
-            decimal value3;
-            numericUpDown4.Value = (value3 = value);
-            decimal value4;
-            numericUpDown3.Value = (value4 = value3);
-            decimal value5;
-            numericUpDown2.Value = (value5 = value4);
-            numericUpDown.Value = value5;
-            NumericUpDown numericUpDown6 = num_konstr6;
-            NumericUpDown numericUpDown7 = num_konstr7;
-            NumericUpDown numericUpDown8 = num_konstr8;
-            NumericUpDown numericUpDown9 = num_konstr9;
-            NumericUpDown numericUpDown10 = num_konstr10;
-            value2 = (value = 3m);
-            decimal value6;
-            numericUpDown10.Value = (value6 = value);
-            decimal value7;
-            numericUpDown9.Value = (value7 = value6);
-            decimal value8;
-            numericUpDown8.Value = (value8 = value7);
-            decimal value9;
-            numericUpDown7.Value = (value9 = value8);
-            numericUpDown6.Value = value9;
-            NumericUpDown numericUpDown11 = num_konstr11;
-            NumericUpDown numericUpDown12 = num_konstr12;
-            NumericUpDown numericUpDown13 = num_konstr13;
-            NumericUpDown numericUpDown14 = num_konstr14;
-            NumericUpDown numericUpDown15 = num_konstr15;
-            value2 = (value = 3m);
-            decimal value10;
-            numericUpDown15.Value = (value10 = value);
-            decimal value11;
-            numericUpDown14.Value = (value11 = value10);
-            decimal value12;
-            numericUpDown13.Value = (value12 = value11);
-            decimal value13;
-            numericUpDown12.Value = (value13 = value12);
-            numericUpDown11.Value = value13;
-            NumericUpDown numericUpDown16 = num_konstr16;
-            NumericUpDown numericUpDown17 = num_konstr17;
-            NumericUpDown numericUpDown18 = num_konstr18;
-            NumericUpDown numericUpDown19 = num_konstr19;
-            NumericUpDown numericUpDown20 = num_konstr20;
-            NumericUpDown numericUpDown21 = num_konstr21;
-            value2 = (value = (value10 = 3m));
-            decimal value14;
-            numericUpDown21.Value = (value14 = value10);
-            decimal value15;
-            numericUpDown20.Value = (value15 = value14);
-            decimal value16;
-            numericUpDown19.Value = (value16 = value15);
-            decimal value17;
-            numericUpDown18.Value = (value17 = value16);
-            decimal value18;
-            numericUpDown17.Value = (value18 = value17);
-            numericUpDown16.Value = value18;
+            num_konstr1.Value = num_konstr2.Value = num_konstr3.Value = num_konstr4.Value = num_konstr5.Value = 3m;
+            num_konstr6.Value = num_konstr7.Value = num_konstr8.Value = num_konstr9.Value = num_konstr10.Value = 3m;
+            num_konstr11.Value = num_konstr12.Value = num_konstr13.Value = num_konstr14.Value = num_konstr15.Value = 3m;
+            num_konstr16.Value = num_konstr17.Value = num_konstr18.Value = num_konstr19.Value = num_konstr20.Value = num_konstr21.Value = 3m;
         }
 
         /// <summary>
@@ -1024,26 +715,26 @@ namespace SOLRELIA
         /// </summary>
         public void RedGreenRadio()
         {
-            double num = (double)numericUpDown38.Value;
-            double num2 = (double)numericUpDown40.Value;
+            double height = (double)numericUpDown38.Value;
+            double floorHeight = (double)numericUpDown40.Value;
             // Below 2 in numericUpDown1, only numericUpDown38 decides. Up to 6 gives radioButton1,
             // above 6 up to 14 gives radioButton2, and above 14 gives radioButton3. These bands
             // don't overlap, so only one of the three ifs matches.
             if (numericUpDown1.Value < 2m)
             {
-                if (num <= 6.0)
+                if (height <= 6.0)
                 {
                     radioButton1.BackColor = Color.PaleGreen;
                     radioButton2.BackColor = Color.LightPink;
                     radioButton3.BackColor = Color.LightPink;
                 }
-                if (num > 6.0 && num <= 14.0)
+                if (height > 6.0 && height <= 14.0)
                 {
                     radioButton1.BackColor = Color.LightPink;
                     radioButton2.BackColor = Color.PaleGreen;
                     radioButton3.BackColor = Color.LightPink;
                 }
-                if (num > 14.0)
+                if (height > 14.0)
                 {
                     radioButton1.BackColor = Color.LightPink;
                     radioButton2.BackColor = Color.LightPink;
@@ -1057,19 +748,19 @@ namespace SOLRELIA
                 // either value points to it. Example: numericUpDown40 at 2 with numericUpDown1 at
                 // 10 matches the first and third tests, and radioButton3 ends green. Reordering
                 // these three ifs would change the result.
-                if (num2 <= 3.6 || numericUpDown1.Value <= 3m)
+                if (floorHeight <= 3.6 || numericUpDown1.Value <= 3m)
                 {
                     radioButton1.BackColor = Color.PaleGreen;
                     radioButton2.BackColor = Color.LightPink;
                     radioButton3.BackColor = Color.LightPink;
                 }
-                if ((num2 > 3.6 && num2 <= 6.0) || (numericUpDown1.Value > 3m && numericUpDown1.Value <= 9m))
+                if ((floorHeight > 3.6 && floorHeight <= 6.0) || (numericUpDown1.Value > 3m && numericUpDown1.Value <= 9m))
                 {
                     radioButton1.BackColor = Color.LightPink;
                     radioButton2.BackColor = Color.PaleGreen;
                     radioButton3.BackColor = Color.LightPink;
                 }
-                if (num2 > 6.0 || numericUpDown1.Value > 9m)
+                if (floorHeight > 6.0 || numericUpDown1.Value > 9m)
                 {
                     radioButton1.BackColor = Color.LightPink;
                     radioButton2.BackColor = Color.LightPink;
@@ -1099,13 +790,12 @@ namespace SOLRELIA
         }
 
         /// <summary>
-        /// Allows digits, Backspace, the characters ( ) * + , - lying between '\'' and '.', and
-        /// also '/' and '='. The full stop itself is refused, as are letters and spaces.
+        /// Allows digits, Backspace, the characters ( ) * + , - and also '/' and '='. The full
+        /// stop is refused, as are letters and spaces.
         /// </summary>
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char keyChar = e.KeyChar;
-            if ((e.KeyChar <= '/' || e.KeyChar >= ':') && keyChar != '\b' && (e.KeyChar <= '\'' || e.KeyChar >= '.') && keyChar != '/' && keyChar != '=')
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\b' && (e.KeyChar < '(' || e.KeyChar > '-') && e.KeyChar != '/' && e.KeyChar != '=')
             {
                 e.Handled = true;
             }

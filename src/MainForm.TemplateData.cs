@@ -19,7 +19,7 @@ namespace SOLRELIA
                     // Cells below index from UsedRange's top-left cell, not from A1, so empty
                     // leading rows or columns on the sheet shift every address used in this
                     // method.
-                    rnge = (Excel.Range)sheet.UsedRange;
+                    rnge = sheet.UsedRange;
                     for (int i = 3; i <= 6; i++)
                     {
                         for (int j = 4; j <= 12; j++)
@@ -35,17 +35,14 @@ namespace SOLRELIA
                         }
                         for (int j = 34; j < 43; j++)
                         {
-                            double exp;
                             // arrayTex and arrayObsled receive the same values from rows 34–42.
-                            arrayTex[j - 34, i - 3] = exp = Convert.ToDouble((rnge.Cells[j, i] as Excel.Range).Value2);
-                            arrayObsled[j - 34, i - 3] = exp;
+                            arrayObsled[j - 34, i - 3] = arrayTex[j - 34, i - 3] = Convert.ToDouble((rnge.Cells[j, i] as Excel.Range).Value2);
                         }
                     }
                     break;
                 case "Заказчики":
-                    rnge = (Excel.Range)sheet.UsedRange;
+                    rnge = sheet.UsedRange;
                     int rows = rnge.Rows.Count;
-                    int columns = rnge.Columns.Count;
                     comboBox5.Items.Clear();
                     zakazchik.array.Clear();
                     // Row 1 is a header. Rows with an empty first cell are skipped.
@@ -54,13 +51,13 @@ namespace SOLRELIA
                         if ((rnge.Cells[i, 1] as Excel.Range).Value2 != null)
                         {
                             string nazvanie = Convert.ToString((rnge.Cells[i, 1] as Excel.Range).Value2);
-                            string plan = Convert.ToString((rnge.Cells[i, 2] as Excel.Range).Value2);
-                            string uchastok = Convert.ToString((rnge.Cells[i, 3] as Excel.Range).Value2);
-                            string org = Convert.ToString((rnge.Cells[i, 4] as Excel.Range).Value2);
-                            string ogrlist = Convert.ToString((rnge.Cells[i, 5] as Excel.Range).Value2);
-                            string norm = Convert.ToString((rnge.Cells[i, 6] as Excel.Range).Value2);
-                            string tel = Convert.ToString((rnge.Cells[i, 7] as Excel.Range).Value2);
-                            zakazchik.CreateArrayZakaz(nazvanie,plan,uchastok,org,ogrlist,norm,tel);
+                            string dolz = Convert.ToString((rnge.Cells[i, 2] as Excel.Range).Value2);
+                            string dolzh_rp = Convert.ToString((rnge.Cells[i, 3] as Excel.Range).Value2);
+                            string fio = Convert.ToString((rnge.Cells[i, 4] as Excel.Range).Value2);
+                            string fio_rp = Convert.ToString((rnge.Cells[i, 5] as Excel.Range).Value2);
+                            string osnov = Convert.ToString((rnge.Cells[i, 6] as Excel.Range).Value2);
+                            string rekvizit = Convert.ToString((rnge.Cells[i, 7] as Excel.Range).Value2);
+                            zakazchik.CreateArrayZakaz(nazvanie,dolz,dolzh_rp,fio,fio_rp,osnov,rekvizit);
                         }
                     }
                     // zakazchik.array is cleared above, so the list shows the rows read just now.
@@ -70,9 +67,8 @@ namespace SOLRELIA
                     }
                     break;
                 case "Тарифы":
-                    rnge = (Excel.Range)sheet.UsedRange;
+                    rnge = sheet.UsedRange;
                     int rowsTar = rnge.Rows.Count;
-                    int columnsTar = rnge.Columns.Count;
                     tarifKoef.Clear();
                     // Unlike the other sheets, reading starts at row 1, so this sheet has no
                     // header row.
@@ -86,9 +82,8 @@ namespace SOLRELIA
                     break;
                 case "Конструкции":
                     konstrykcii.Clear();
-                    rnge = (Excel.Range)sheet.UsedRange;
+                    rnge = sheet.UsedRange;
                     int rowsKon = rnge.Rows.Count;
-                    int columnsKon = rnge.Columns.Count;
                     for (int i = 2; i <= rowsKon; i++)
                     {
                         if ((rnge.Cells[i, 1] as Excel.Range).Value2 != null && (rnge.Cells[i, 2] as Excel.Range).Value2 != null)
@@ -98,9 +93,8 @@ namespace SOLRELIA
                     }
                     break;
                 case "Разряд":
-                    rnge = (Excel.Range)sheet.UsedRange;
+                    rnge = sheet.UsedRange;
                     int rowsRazr = rnge.Rows.Count;
-                    int columnsRazr = rnge.Columns.Count;
                     rabotRazr.Clear();
                     foreach (ComboBox cmb in panel31.Controls.OfType<ComboBox>()) cmb.Items.Clear();
                     for (int i = 2; i <= rowsRazr; i++)
@@ -118,15 +112,14 @@ namespace SOLRELIA
                     }
                     break;
                 case "Виды работ":
-                    rnge = (Excel.Range)sheet.UsedRange;
-                    int rowsIsp = rnge.Rows.Count;
-                    int columnsIsp = rnge.Columns.Count;
+                    rnge = sheet.UsedRange;
+                    int rowsVidy = rnge.Rows.Count;
                     // Every combo box in panel16 is emptied and then gets the same list from
                     // column 1.
                     foreach (ComboBox cmb in panel16.Controls.OfType<ComboBox>())
                     {
                         cmb.Items.Clear();
-                        for (int i = 1; i <= rowsIsp; i++)
+                        for (int i = 1; i <= rowsVidy; i++)
                         {
                             if((rnge.Cells[i, 1] as Excel.Range).Value2 != null)
                             {
@@ -136,9 +129,7 @@ namespace SOLRELIA
                     }
                     break;
                 case "Испытания":
-                    rnge = (Excel.Range)sheet.UsedRange;
-                    int rowsObsled = rnge.Rows.Count;
-                    int columnsObsled = rnge.Columns.Count;
+                    rnge = sheet.UsedRange;
                     // Ten prices come from column 5, rows 38–40, 42–44, 46 and 48–50. The other
                     // rows in that span are skipped. List positions follow this order; betonIsput
                     // is cleared first, so a repeated load replaces the prices.
