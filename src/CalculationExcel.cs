@@ -59,10 +59,6 @@ namespace SOLRELIA
                 frm.isExcelOpen = false;
                 frm.Error_Message(e.Message);
             }
-            finally
-            {
-                
-            }
         }
 
         private void PlaceDataCalculation()
@@ -77,10 +73,6 @@ namespace SOLRELIA
                 frm.workbook.Close(false, Type.Missing, Type.Missing);
                 frm.isExcelOpen = false;
                 throw;
-            }
-            finally
-            {
-                
             }
         }
 

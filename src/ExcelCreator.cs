@@ -103,9 +103,6 @@ namespace SOLRELIA
             {
                 frm.Error_Message(e.ToString());
             }
-            finally
-            {
-            }
         }
         /// <summary>
         /// Header values and the coefficient grid (rows 15 to 20, columns C, G, K and O).

@@ -138,10 +138,6 @@ namespace SOLRELIA
                 frm.ProcessEnable("Template", true);
                 frm.Error_Message(e.Message);
             }
-            finally
-            {
-
-            }
         }
 
         /// <summary>
@@ -510,8 +506,8 @@ namespace SOLRELIA
         public void CharScanner()
         {
             V = (double)frm.numericUpDown39.Value;
-            HIGH = (double)((MainForm)Application.OpenForms["MainForm"]).numericUpDown38.Value;
-            HIGHFLOOR = (double)((MainForm)Application.OpenForms["MainForm"]).numericUpDown40.Value;
+            HIGH = (double)frm.numericUpDown38.Value;
+            HIGHFLOOR = (double)frm.numericUpDown40.Value;
             FLOOR = (double)frm.numericUpDown1.Value;
 
             // K102 - техническое состояние здания
@@ -937,7 +933,7 @@ namespace SOLRELIA
                     diff = 1;
                     razr = 12.5;
                     tarifKoef = frm.TarifKoefReturn(razr);
-                    NZTR = tableLogic.Koeff_Oblsed(FLOOR, frm.Slozhnost, diff, HIGH);
+                    NZTR = tableLogic.Koeff_Obsled(FLOOR, frm.Slozhnost, diff, HIGH);
 
                     if (frm.checkBox50.Checked)//для цены договора
                     {
@@ -954,7 +950,7 @@ namespace SOLRELIA
                     diff = 2;
                     razr = 14;
                     tarifKoef = frm.TarifKoefReturn(razr);
-                    NZTR = tableLogic.Koeff_Oblsed(FLOOR, frm.Slozhnost, diff, HIGH);
+                    NZTR = tableLogic.Koeff_Obsled(FLOOR, frm.Slozhnost, diff, HIGH);
 
                     if (frm.checkBox50.Checked)//для цены договора
                     {
@@ -971,7 +967,7 @@ namespace SOLRELIA
                     diff = 3;
                     razr = 15.5;
                     tarifKoef = frm.TarifKoefReturn(razr);
-                    NZTR = tableLogic.Koeff_Oblsed(FLOOR, frm.Slozhnost, diff, HIGH);
+                    NZTR = tableLogic.Koeff_Obsled(FLOOR, frm.Slozhnost, diff, HIGH);
 
                     if (frm.checkBox50.Checked)//для цены договора
                     {
@@ -992,7 +988,7 @@ namespace SOLRELIA
                     diff = 1;
                     razr = 12.5;
                     tarifKoef = frm.TarifKoefReturn(razr);
-                    NZTR = tableLogic.Koeff_Oblsed(FLOOR, frm.Slozhnost, diff, HIGH);
+                    NZTR = tableLogic.Koeff_Obsled(FLOOR, frm.Slozhnost, diff, HIGH);
                     if (frm.checkBox50.Checked)//для цены договора
                     {
                         yd = K_YDEL("Obsled", diff);
@@ -1003,7 +999,7 @@ namespace SOLRELIA
                     diff = 2;
                     razr = 14;
                     tarifKoef = frm.TarifKoefReturn(razr);
-                    NZTR = tableLogic.Koeff_Oblsed(FLOOR, frm.Slozhnost, diff, HIGH);
+                    NZTR = tableLogic.Koeff_Obsled(FLOOR, frm.Slozhnost, diff, HIGH);
                     if (frm.checkBox50.Checked)//для цены договора
                     {
                         yd = K_YDEL("Obsled", diff);
@@ -1014,7 +1010,7 @@ namespace SOLRELIA
                     diff = 3;
                     razr = 15.5;
                     tarifKoef = frm.TarifKoefReturn(razr);
-                    NZTR = tableLogic.Koeff_Oblsed(FLOOR, frm.Slozhnost, diff, HIGH);
+                    NZTR = tableLogic.Koeff_Obsled(FLOOR, frm.Slozhnost, diff, HIGH);
                     if (frm.checkBox50.Checked)//для цены договора
                     {
                         yd = K_YDEL("Obsled", diff);
@@ -1053,7 +1049,7 @@ namespace SOLRELIA
             frm.K228 = frm.K229 = 1;
             double Результат = 0;
             frm.KonstrykKoef1 = frm.KonstrykKoef2 = frm.KonstrykKoef3 = 0;
-            bool flag = false;
+            bool beamFound = false;
 
             frm.KonstrCount_Diff1.Clear();
             frm.KonstrCount_Diff2.Clear();
@@ -1077,7 +1073,7 @@ namespace SOLRELIA
                                 if (kon.Value == 1.298 && kon.Key.Contains("балка"))// ищем значение 1,298 в балках
                                 {
                                     frm.K229 = 1.2;
-                                    flag = true;
+                                    beamFound = true;
                                 }
                                 else
                                 {frm.K229 = 1;}
@@ -1137,8 +1133,8 @@ namespace SOLRELIA
             // After the loop, K229 stays 1.2 if any matching beam was found. K_OPCalculate reads
             // it, but CharScanner runs after this method, and KonstrScanner resets K229 to 1 at
             // its start on each run.
-            if (flag)
-            {frm.K229 = 1.2; flag = false;}
+            if (beamFound)
+            {frm.K229 = 1.2; beamFound = false;}
 
             frm.KonstrykKoef1 = Math.Round(frm.KonstrykKoef1, 2);//Коэффициенты по категориям
             frm.KonstrykKoef2 = Math.Round(frm.KonstrykKoef2, 2);

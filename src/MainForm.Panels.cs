@@ -160,10 +160,6 @@ namespace SOLRELIA
                 { IsBackground = true, Priority = ThreadPriority.AboveNormal }.Start();
             }
             catch { }
-            finally
-            {
-
-            }
         }
 
         public void ProcessEnable(String processName, bool kill)

@@ -397,7 +397,6 @@ namespace SOLRELIA
                     if (workbook.Worksheets.Count == 1)
                     {
                         worksheet = workbook.Sheets[1];
-                        worksheet.Name = workbook.Sheets[1].Name;
                     }
                     else
                     {
@@ -441,8 +440,6 @@ namespace SOLRELIA
                         for (int i = 1; i <= workbook.Sheets.Count; i++)
                         {
                             worksheet = workbook.Worksheets[i];
-
-                            worksheet.Name = workbook.Worksheets[i].Name;
 
                             DataFromExcelFill(worksheet, range, worksheet.Name);
                             if (worksheet.Name == "Таблицы")

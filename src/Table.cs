@@ -45,7 +45,7 @@ namespace SOLRELIA
             }
             return koef;
         }
-        public double Koeff_Oblsed(double floor, int difficultBuild, int diffRabot, double high)
+        public double Koeff_Obsled(double floor, int difficultBuild, int diffRabot, double high)
         {
             frm = (MainForm)System.Windows.Forms.Application.OpenForms["MainForm"];
             double koef = 0;
@@ -94,7 +94,6 @@ namespace SOLRELIA
             }
             catch
             { }
-            finally { }
             return Math.Round(koef, 3);
         }
 

@@ -41,7 +41,6 @@ namespace SOLRELIA
             }
             catch
             { }
-            finally { }
         }
     }
 }

@@ -92,10 +92,6 @@ namespace SOLRELIA
                 frm.Error_Message(e.Message);
                 return;
             }
-            finally
-            {
-
-            }
         }
 
         /// <summary>

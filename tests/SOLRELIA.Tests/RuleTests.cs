@@ -89,7 +89,7 @@ namespace SOLRELIA.Tests
                 Assert.Equal(JobTests.TableCell(116, 5), table.Koeff_Obmer(1, 2, 1, 10));
                 Assert.Equal(JobTests.TableCell(127, 9), table.Koeff_Obmer(3, 1, 2, 30));
                 Assert.Equal(0, table.Koeff_Obmer(2.5, 1, 1, 30));
-                Assert.Equal(JobTests.TableCell(52, 4), table.Koeff_Oblsed(1, 2, 3, 6.5));
+                Assert.Equal(JobTests.TableCell(52, 4), table.Koeff_Obsled(1, 2, 3, 6.5));
                 Assert.Equal(JobTests.TableCell(28, 5), table.Koeff_TexOT(2, 1, 2, 9.5));
             });
         }
